@@ -35,7 +35,7 @@ namespace DalneZa
 
                 Microsoft.Win32.RegistryKey rkCurrentUser;
                 Microsoft.Win32.RegistryKey subkey;
-                rkCurrentUser = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(RegistryHive.CurrentUser, "");
+                rkCurrentUser = Registry.CurrentUser;
                 string strLocation = @"Software\Ralnomex\DalneZa";
                 subkey = rkCurrentUser.CreateSubKey(strLocation);
                 subkey.SetValue(strSubKey, strValueReg);
@@ -61,7 +61,7 @@ namespace DalneZa
             Microsoft.Win32.RegistryKey rkCurrentUser;
             Microsoft.Win32.RegistryKey subkey;
             string strLocation = @"Software\Ralnomex\DalneZa";
-            rkCurrentUser = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(RegistryHive.CurrentUser, "");
+            rkCurrentUser = Registry.CurrentUser;
             subkey = rkCurrentUser.OpenSubKey(strLocation);
             if (subkey != null)
             {

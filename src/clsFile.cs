@@ -752,7 +752,7 @@ namespace DalneZa
             try
             {
                 strWriteFile = strWriteFile + "\\" + strFileName;
-                strWriteFileDefault = clsPublicVariables.gstrAppFileConnect + "\\" + strFileName;
+                strWriteFileDefault = clsPulicParam.gstrAppFileConnect + "\\" + strFileName;
                 FileSystemObject fso = new FileSystemObject();
                 TextStream f = fso.OpenTextFile(strWriteFile, IOMode.ForWriting, true, Tristate.TristateFalse);
                 for (int intI = 0; (intI < lstListParam.Count); intI++)

@@ -106,7 +106,7 @@ namespace DalneZa
             {
                 // In debug mode the fixed test workstation name is accepted and mapped to employee
                 // 0.
-                blnTestUser = clsPulicParam.gblnAppDebagProduct;
+                blnTestUser = clsPublicVariables.gblnAppDebagProduct;
                 if (blnTestUser)
                 {
                     if (strHostName == "TEST-PC\\TestUser")

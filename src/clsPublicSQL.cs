@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 
 namespace DalneZa
 {

@@ -375,7 +375,7 @@ namespace DalneZa
                 if (posInFrmObjectColl.CheckOpenFormNameObject(frmEmployeeSerch.Name))
                 {
                     frmEmployeeSerch.SetObjectItemsForm(this.txtEmpId);
-                    frmEmployeeSerch.SetObjectMainForm(ofrmMain, this.oMenuStrip, this.oPanelMenu);
+                    frmEmployeeSerch.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
                     posInFrmObjectColl.AddMcolObjectForm(frmEmployeeSerch, frmEmployeeSerch.Name);
                     frmEmployeeSerch.ShowDialog();
                     this.txtEmpId.Select();

@@ -245,11 +245,11 @@ namespace DalneZa
         {
             string strFullSQL;
             strFullSQL = "exec jop_apl_cmb_project " + cSQL.TString("dtcTradeId") + "," + cSQL.TString(mstrStatusForm);
-            cFillFun.FillCombBoxFromSQL(dtcTradeId, strFullSQL);
+            cFillFun.FillCombBoxFromSQL(dtcTradeId, strFullSQL, -1);
             strFullSQL = "exec jop_apl_cmb_project " + cSQL.TString("dtcGroupId") + "," + cSQL.TString(mstrStatusForm);
-            cFillFun.FillCombBoxFromSQL(dtcGroupId, strFullSQL);
+            cFillFun.FillCombBoxFromSQL(dtcGroupId, strFullSQL, -1);
             strFullSQL = "exec jop_apl_cmb_project " + cSQL.TString("dtcStatusId") + "," + cSQL.TString(mstrStatusForm);
-            cFillFun.FillCombBoxFromSQL(dtcStatusId, strFullSQL);
+            cFillFun.FillCombBoxFromSQL(dtcStatusId, strFullSQL, -1);
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace DalneZa
             blnLastColumnInvisible = true;
             // The last column is hidden. The colouring below reads its values by position from the
             // end of the row.
-            cFillFun.FillListView(lstProjectEmpl, strFullSQL, blnLastColumnInvisible);
+            cFillFun.FillListView(lstProjectEmpl, strFullSQL, blnLastColumnInvisible, 0);
 
             for (int i = 0; i < lstProjectEmpl.Items.Count; i++)
             {

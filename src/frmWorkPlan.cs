@@ -687,7 +687,7 @@ namespace DalneZa
                                       left = this.Left + (this.Width / 3);
                                       top = this.Top + (this.Height / 3);
                                       // wartrosci przekazywane do otwarcia okna 
-                                      frmWorkDay ofrmPay = new frmWorkDay();
+                                      frmWorkPlanDay ofrmPay = new frmWorkPlanDay();
                                       ofrmPay.SetStartFormParam(System.Convert.ToInt32(strTagCalendarDay), intEmplId, strColumnDate, left, top);
                                       ofrmPay.SetStartFormParamGrid(this.dtgWorkPlan, intColumnIndex, intRowIndex);
                                       ofrmPay.SetFormType(this.mstrFormType, "W", this.cSQL.TBoolToStringChar(this.chkWorkTimeCalcDay.Checked));
@@ -966,7 +966,7 @@ namespace DalneZa
                      }
                  }
 
-                 if (this.cWorkPlan.GetEmplDataConfigWorkPlan(intEmplNum, intYear, intMonth, strFirstDate, strEndDate, this.mstrFormType, ref strShowWeek, ref strActualDay) == true)
+                 if (cWorkPlan.GetEmplDataConfigWorkPlan(intEmplNum, intYear, intMonth, strFirstDate, strEndDate, this.mstrFormType, ref strShowWeek, ref strActualDay) == true)
                  {
 
                      this.chkActualDay.Checked = this.cSQL.TBool(strActualDay);

@@ -1105,7 +1105,7 @@ namespace DalneZa
                                             int intPhaseLeft = this.Left + this.Width / 3;
                                             int intPhaseTop = this.Top + this.Height / 3;
 
-                                            frmWorkDay ofrmWorkDay = new frmWorkDay();
+                                            frmWorkPlanDay ofrmWorkDay = new frmWorkPlanDay();
                                             ofrmWorkDay.SetStartFormParam(System.Convert.ToInt32(strHeaderValue), System.Convert.ToInt32(intEmplNum), strItemReference, intPhaseLeft, intPhaseTop);
                                             ofrmWorkDay.SetStartFormParamGrid(this.dtgWorkPlan, intColumn, intRow);
                                             ofrmWorkDay.SetFormType(this.mstrFormType, "M", cSQL.TBoolToStringChar(this.chkWorkTimeCalcDay.Checked));

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace DalneZa
+{
+    public class ListViewEx : ListView
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace DalneZa
+{
+    class clsDctRights
+    {
+        public enum Rig { rigD = 3 }
+    }
+}
