@@ -475,9 +475,9 @@ namespace DalneZa
         private bool SendMailInLic(String strKeyFileName)
         {
             string strAppPath = System.Windows.Forms.Application.ExecutablePath; //ścieżka aplikacji
-            // The executable name is cut off at the last backslash, leaving the folder that holds
+            // The executable name is cut off at the last path separator, leaving the folder that holds
             // the key file.
-            int intPos = strAppPath.LastIndexOf("\\");
+            int intPos = strAppPath.LastIndexOfAny(new[] { '\\', '/' });
             strAppPath = strAppPath.Substring(0, intPos);
 
             bool blnResult = true;
@@ -555,7 +555,7 @@ namespace DalneZa
                 strComputerName = IPHost.HostName;
                 string strAppPath = System.Windows.Forms.Application.ExecutablePath; //ścieżka aplikacji
                 string strStartPath = System.Windows.Forms.Application.StartupPath; //ścieżka uruchomienia aplikacji
-                int intPos = strAppPath.LastIndexOf("\\");
+                int intPos = strAppPath.LastIndexOfAny(new[] { '\\', '/' });
                 // The file name depends only on the host name, so each new key replaces the
                 // previous file for that computer.
                 strKeyFileName = "LicKey_" + strComputerName + ".txt";

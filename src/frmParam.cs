@@ -148,7 +148,7 @@ namespace DalneZa
             string strPath =  System.Windows.Forms.Application.ExecutablePath;
             int inPos;
 
-            inPos = strPath.LastIndexOf("\\");
+            inPos = strPath.LastIndexOfAny(new[] { '\\', '/' });
             strPath = strPath.Substring(0, inPos);
             clsPulicParam cWork = new clsPulicParam();
             clsFile cFile = new clsFile();

@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DalneZa;
+using Xunit;
+
+public class StartTests
+{
+    private static T Control<T>(Form form, string name) { return TestApp.Field<T>(form, name); }
+
+    [Fact]
+    public void Job1_WithoutConnectionFileOnlySettingsAreOpen()
+    {
+        File.Delete(TestApp.ConnectionFile);
+        frmMain form = TestApp.StartMain();
+        TestApp.Ui(() =>
+        {
+            Assert.Equal("Brak pliku konfiguracji połączenia z bazą danych - Ustawienia/Baza danych",
+                Control<ToolStripStatusLabel>(form, "toolStripStatusErrDesc").Text);
+            Assert.True(Control<ToolStripMenuItem>(form, "mnuMainParam").Enabled);
+            Assert.True(Control<ToolStripMenuItem>(form, "mnuMainDataBase").Enabled);
+            Form shown = null;
+            TestApp.ModalHandlers.Add(f => { shown = shown ?? f; return false; });
+            TestApp.Call(form, "mnuMainDataBase_Click", null, EventArgs.Empty);
+            TestApp.ModalHandlers.Clear();
+            Assert.IsType<frmParam>(shown);
+            form.Hide();
+        });
+    }
+
+    [Fact]
+    public void Job1_StartConnectsRunsStartUpWorkAndStopsAtTheLicence()
+    {
+        frmMain form = TestApp.Main;
+        TestApp.Ui(() =>
+        {
+            Assert.Equal(TestApp.DataBase, Control<ToolStripStatusLabel>(form, "toolStripStatusDBData").Text);
+            Assert.EndsWith("Wygasła licencja wersji trial", form.Text);
+            var menu = Control<MenuStrip>(form, "mnuMain");
+            Assert.Equal(new[] { "mnuMainClose" }, menu.Items.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Name));
+        });
+        Assert.Equal(Path.Combine(TestApp.Ui(() => Application.StartupPath), "Report"),
+            Convert.ToString(TestApp.Scalar("select FilePathRaport from rap_jop_RaportList")).Replace('\\', '/'));
+        Assert.True(Convert.ToInt32(TestApp.Scalar("select count(*) from jop_apl_cale where year(DayDate) = year(now())")) >= 365);
+    }
+
+    [Fact]
+    public void Job1_WrongPasswordTakesTheConnectionErrorPath()
+    {
+        TestApp.DatabaseUp();
+        TestApp.WriteConnectionFile(TestApp.Server, TestApp.User, "wrong", TestApp.DataBase);
+        TestApp.Messages.Clear();
+        frmMain form = TestApp.StartMain();
+        TestApp.WriteConnectionFile(TestApp.Server, TestApp.User, TestApp.Password, TestApp.DataBase);
+        TestApp.Ui(() =>
+        {
+            Assert.Equal("ERROR", Control<ToolStripStatusLabel>(form, "toolStripStatusDBData").Text);
+            Assert.Contains("Brak połączenia z bazą danych", Control<ToolStripStatusLabel>(form, "toolStripStatusErrDesc").Text);
+            form.Hide();
+        });
+        Assert.Contains(TestApp.Messages, m => m.Contains("dalneza"));
+    }
+
+    [Fact]
+    public void Job2_SettingsListTheServerDatabasesAndSaveTheConnectionFile()
+    {
+        TestApp.DatabaseUp();
+        File.Delete(TestApp.ConnectionFile);
+        var listed = new List<string>();
+        TestApp.ModalHandlers.Add(f =>
+        {
+            if (!(f is frmParam)) return false;
+            Control<TextBox>(f, "txtSerwer").Text = TestApp.Server;
+            Control<TextBox>(f, "txtLogin").Text = TestApp.User;
+            Control<TextBox>(f, "txtPassword").Text = TestApp.Password;
+            TestApp.Call(f, "dtcDataBase_DropDown", null, EventArgs.Empty);
+            var combo = Control<ComboBox>(f, "dtcDataBase");
+            listed.AddRange(combo.Items.Cast<string>());
+            combo.SelectedItem = TestApp.DataBase;
+            TestApp.Call(f, "btnSaveParamConnect_Click", null, EventArgs.Empty);
+            f.Close();
+            return true;
+        });
+        try
+        {
+            TestApp.Ui(() => new frmParam().ShowDialog());
+        }
+        finally { TestApp.ModalHandlers.Clear(); }
+        Assert.Contains(TestApp.DataBase, listed);
+        Assert.DoesNotContain("mysql", listed);
+        TestApp.Ui(() =>
+        {
+            var param = new clsPulicParam();
+            param.GetParamFromFile(Application.StartupPath, "ConnectionDalneZa.ini");
+            Assert.Equal(TestApp.Server, param.ServerName);
+            Assert.Equal(TestApp.User, param.UserName);
+            Assert.Equal(TestApp.Password, param.Password);
+            Assert.Equal(TestApp.DataBase, param.DataBaseName);
+        });
+    }
+
+    [Fact]
+    public void Job3_InfoWindowSavesTheLicenceRequestKey()
+    {
+        string keyFile = null;
+        TestApp.Messages.Clear();
+        TestApp.ModalHandlers.Add(f =>
+        {
+            if (!(f is frmInfo)) return false;
+            TestApp.Call(f, "btnGenerateKey_Click", null, EventArgs.Empty);
+            Control<TextBox>(f, "txtCompanyName").Text = "Firma Sp. z o.o.";
+            Control<TextBox>(f, "txtCompanyLicTradNum").Text = "123-456-78-90";
+            Control<TextBox>(f, "txtCompanyEmail").Text = "biuro@firma.example";
+            Control<TextBox>(f, "txtCompantyPhone").Text = "22 123 45 67";
+            Control<CheckBox>(f, "chkSaveOnDisc").Checked = true;
+            TestApp.Call(f, "btnGenerateKey_Click", null, EventArgs.Empty);
+            keyFile = Control<TextBox>(f, "txtHardwareKey").Text;
+            f.Close();
+            return true;
+        });
+        try
+        {
+            TestApp.Ui(() => TestApp.Call(new frmMain(), "picInfo_Click", null, EventArgs.Empty));
+        }
+        finally { TestApp.ModalHandlers.Clear(); }
+        Assert.Equal(new[] { "Brak podanej nazwy firmy", "Klucz licencji został wygenerowany i zapisany na dysku" }, TestApp.Messages);
+        string[] lines = File.ReadAllLines(Directory.GetFiles(TestApp.Ui(() => Application.StartupPath), "LicKey_*.txt").Single());
+        Assert.Contains("Nazwa Firmy:Firma Sp. z o.o.", lines);
+        Assert.Contains("Nip:123-456-78-90", lines);
+        Assert.Equal("Klucz:" + keyFile, lines.Last());
+    }
+}
