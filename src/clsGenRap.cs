@@ -423,7 +423,7 @@ namespace DalneZa
                     {
                         if (oParaName.ToLower() == oTableColumnName[j].ToLower())
                         {
-                            oEngine.SetValueParameterValue(i, oTableColumnName[j]);
+                            oEngine.SetValueParameterValue(i, oTableFieldsValue[j]);
                             break;
                         }
                     }

@@ -582,7 +582,7 @@ namespace DalneZa
                         string strRowAccessMode = "";
                         int intEmplNum = Convert.ToInt32(mcolSelected[0].SubItems[lstProjectEmpl.Columns.Count - 2].Text);
                         string strCodWork = mcolSelected[0].SubItems[lstProjectEmpl.Columns.Count - 4].Text;
-                        string strAccessMode = cSQL.SimpleDataStr(mcolSelected[0].SubItems[lstProjectEmpl.Columns.Count - 3].Text);
+                        string strAccessMode = mcolSelected[0].SubItems[lstProjectEmpl.Columns.Count - 3].Text;
                         // Only rows whose access mode is "O" may be deleted. Any other mode shows
                         // the message about a past day and calls nothing.
                         if (strAccessMode == "O")

@@ -520,7 +520,7 @@ namespace DalneZa
                     {
                         // Splits the chosen path at the last backslash into folder and file name.
                         // The extension is the text after the last dot.
-                        int intindex = strFileNamePath.LastIndexOf("\\");
+                        int intindex = strFileNamePath.LastIndexOfAny(new[] { '\\', '/' });
                         string strFilePath = strFileNamePath.Substring(0, intindex);
                         FileName = strFileNamePath.Substring(intindex + 1, strFileNamePath.Length - intindex - 1);
                         string Extension = FileName.Substring(FileName.LastIndexOf(".") + 1, FileName.Length - FileName.LastIndexOf(".") - 1);

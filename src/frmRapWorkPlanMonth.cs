@@ -535,7 +535,7 @@ namespace DalneZa
                         {
                             // For example, "C:\a\b.xls" splits into the path "C:\a", the file
                             // "b.xls" and the extension "xls".
-                            int intIdx = strFileExport.LastIndexOf("\\");
+                            int intIdx = strFileExport.LastIndexOfAny(new[] { '\\', '/' });
                             string strExPath = strFileExport.Substring(0, intIdx);
                             string strExFile = strFileExport.Substring(intIdx + 1, strFileExport.Length - intIdx - 1);
                             string strExExt = strExFile.Substring(strExFile.LastIndexOf(".") + 1, strExFile.Length - strExFile.LastIndexOf(".") - 1);

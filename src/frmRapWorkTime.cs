@@ -509,7 +509,7 @@ namespace DalneZa
 
                         // Splits the chosen path. For example "C:\Dane\raport.xls" gives folder
                         // "C:\Dane", name "raport.xls" and type "xls".
-                        int intPosFileCat = strsFileName.LastIndexOf(@"\");
+                        int intPosFileCat = strsFileName.LastIndexOfAny(new[] { '\\', '/' });
                         string strFileCat = strsFileName.Substring(0, intPosFileCat);
 
                         //Nazwa i rozszerzenie pliku

@@ -428,7 +428,7 @@ namespace DalneZa
                         // The path is split at the last backslash and the file name at the last
                         // dot. "C:\rap\a.xls" gives the file "a.xls" and the extension "xls". Only
                         // a lowercase "xls" extension enables generation.
-                        int intPosSpr = strPathAndName.LastIndexOf(@"\");
+                        int intPosSpr = strPathAndName.LastIndexOfAny(new[] { '\\', '/' });
                         string strPathE = strPathAndName.Substring(0, intPosSpr);
                         strFileName = strPathAndName.Substring(intPosSpr + 1, strPathAndName.Length - intPosSpr - 1);
                         string strExt = strFileName.Substring(strFileName.LastIndexOf(@".") + 1, strFileName.Length - strFileName.LastIndexOf(@".") - 1);

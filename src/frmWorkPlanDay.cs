@@ -1769,6 +1769,7 @@ namespace DalneZa
                 this.btnHour_12.Enabled = true;
                 this.btnHour_13.Enabled = true;
                 this.btnHour_14.Enabled = true;
+                this.btnHour_15.Enabled = true;
                 this.btnHour_16.Enabled = true;
             }
         }

@@ -13,7 +13,7 @@ namespace Scripting
     {
         public TextStream OpenTextFile(string FileName, IOMode IOMode = IOMode.ForReading, bool Create = false, Tristate Format = Tristate.TristateFalse)
         {
-            Encoding enc = Format == Tristate.TristateTrue ? Encoding.Unicode : Encoding.Default;
+            Encoding enc = Format == Tristate.TristateTrue ? Encoding.Unicode : new UTF8Encoding(false);
             if (IOMode == IOMode.ForReading)
                 return new TextStream(new StreamReader(FileName, enc), null);
             if (!Create && !System.IO.File.Exists(FileName))

@@ -78,7 +78,7 @@ public class StartTests
             TestApp.Call(f, "dtcDataBase_DropDown", null, EventArgs.Empty);
             var combo = Control<ComboBox>(f, "dtcDataBase");
             listed.AddRange(combo.Items.Cast<string>());
-            combo.SelectedItem = TestApp.DataBase;
+            combo.SelectedItem = TestApp.DataBase.ToLower();
             TestApp.Call(f, "btnSaveParamConnect_Click", null, EventArgs.Empty);
             f.Close();
             return true;
@@ -88,7 +88,7 @@ public class StartTests
             TestApp.Ui(() => new frmParam().ShowDialog());
         }
         finally { TestApp.ModalHandlers.Clear(); }
-        Assert.Contains(TestApp.DataBase, listed);
+        Assert.Contains(TestApp.DataBase.ToLower(), listed);
         Assert.DoesNotContain("mysql", listed);
         TestApp.Ui(() =>
         {
@@ -97,7 +97,7 @@ public class StartTests
             Assert.Equal(TestApp.Server, param.ServerName);
             Assert.Equal(TestApp.User, param.UserName);
             Assert.Equal(TestApp.Password, param.Password);
-            Assert.Equal(TestApp.DataBase, param.DataBaseName);
+            Assert.Equal(TestApp.DataBase.ToLower(), param.DataBaseName);
         });
     }
 
@@ -112,7 +112,7 @@ public class StartTests
             TestApp.Call(f, "btnGenerateKey_Click", null, EventArgs.Empty);
             Control<TextBox>(f, "txtCompanyName").Text = "Firma Sp. z o.o.";
             Control<TextBox>(f, "txtCompanyLicTradNum").Text = "123-456-78-90";
-            Control<TextBox>(f, "txtCompanyEmail").Text = "biuro@firma.example";
+            Control<TextBox>(f, "txtCompanyEmail").Text = "biuro@firma.pl";
             Control<TextBox>(f, "txtCompantyPhone").Text = "22 123 45 67";
             Control<CheckBox>(f, "chkSaveOnDisc").Checked = true;
             TestApp.Call(f, "btnGenerateKey_Click", null, EventArgs.Empty);

@@ -36,9 +36,8 @@ public static class TestApp
     {
         get
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "db", "up.sh"))) dir = Path.GetDirectoryName(dir);
-            return dir;
+            return typeof(TestApp).Assembly.GetCustomAttributes(typeof(AssemblyMetadataAttribute), false)
+                .Cast<AssemblyMetadataAttribute>().Single(a => a.Key == "RepoRoot").Value;
         }
     }
 
@@ -71,19 +70,27 @@ public static class TestApp
         ready.WaitOne();
     }
 
+    private static readonly HashSet<Form> answered = new HashSet<Form>();
+
+    /// <summary>
+    /// Answers each modal window once, posted to the message loop rather than run inside the
+    /// timer's tick, so that a window a handler opens in turn is answered by later ticks.
+    /// </summary>
     private static void AnswerModals()
     {
+        answered.RemoveWhere(f => f.IsDisposed || !f.Visible);
         foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
         {
-            if (!form.Modal || !form.Visible) continue;
+            if (!form.Modal || !form.Visible || !answered.Add(form)) continue;
             if (form.GetType().Name == "MessageBoxForm")
             {
                 Messages.Add(Field<string>(form, "msgbox_text"));
                 form.DialogResult = MessageAnswer;
             }
-            else if (!ModalHandlers.Any(h => h(form)))
+            else
             {
-                form.Close();
+                Form modal = form;
+                pump.BeginInvoke(new Action(() => { if (!ModalHandlers.ToList().Any(h => h(modal))) modal.Close(); }));
             }
         }
     }
