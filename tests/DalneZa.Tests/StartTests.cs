@@ -131,4 +131,21 @@ public class StartTests
         Assert.Contains("Nip:123-456-78-90", lines);
         Assert.Equal("Klucz:" + keyFile, lines.Last());
     }
+
+    [Fact]
+    public void Job16_WindowsOpenedAfterLoginAreListedInOknaUntilClosed()
+    {
+        frmMain form = TestApp.LoginAs(1);
+        frmCalendar calendar = TestApp.Open<frmCalendar>("FormCalendarOpen");
+        TestApp.Ui(() =>
+        {
+            Assert.True(Control<ToolStripMenuItem>(form, "mnuMainCalendar").Enabled);
+            var okna = (ToolStripMenuItem)Control<MenuStrip>(form, "mnuMain").Items["mnuMainWindow"];
+            Assert.True(okna.Enabled);
+            Assert.NotNull(okna.DropDownItems["mnuMainWin_Calendar"]);
+            calendar.Close();
+            Assert.Null(okna.DropDownItems["mnuMainWin_Calendar"]);
+            TestApp.Open<frmCalendar>("FormCalendarOpen").Close();
+        });
+    }
 }
