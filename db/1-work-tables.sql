@@ -1,11 +1,11 @@
--- Work plan area: calendar, work plan and worked time per employee, project and day, its history, month cards, daily analysis, configuration
+-- Work plan area: calendar (CalendarDayId 1 free / 2 working, HoliDay Y = free), plan and worked time per employee, project and day
+-- (WorkDayId/WorkDayIdAkcp = dictionary 11; WorkDayAkcp Y = worked time entered), change history, approved month cards (closed),
+-- daily analysis of past days (NoEntry Y = working day without entry), grid view state, configuration (IconPath)
 CREATE TABLE jop_apl_conf (ConfId int NOT NULL PRIMARY KEY, IconPath nvarchar(255) NULL, LastDayAnalize date NULL);
--- CalendarDayId: 1 free day, 2 working day; HoliDay Y = free (weekend, free Saturday, public holiday)
 CREATE TABLE jop_apl_cale (
   DayDate date NOT NULL PRIMARY KEY, Year int NOT NULL, Month int NOT NULL, DayWeek int NOT NULL,
   CalendarDayId int NOT NULL DEFAULT 2, HoliDay char(1) NOT NULL DEFAULT 'N', Description nvarchar(50) NULL,
   UserSign int NOT NULL DEFAULT 0, DateMod datetime NULL, KEY (Year, Month));
--- plan (WorkTimePlan, WorkDayId = dictionary 11) and worked time (WorkTimeAkcp, WorkDayIdAkcp; WorkDayAkcp Y = entered)
 CREATE TABLE jop_apl_work_plan (
   EmplNum int NOT NULL, ProjEntry int NOT NULL, DayDate date NOT NULL,
   WorkTimePlan double NOT NULL DEFAULT 0, WorkDayId int NOT NULL DEFAULT 0, NotePlan nvarchar(50) NULL,
@@ -21,15 +21,12 @@ CREATE TABLE jop_apl_work_plan_arch (
   EmplNum int NOT NULL, ProjEntry int NOT NULL, DayDate date NOT NULL,
   WorkHour double NOT NULL DEFAULT 0, WorkDayId int NOT NULL DEFAULT 0, Note nvarchar(50) NULL,
   UserSign int NOT NULL DEFAULT 0, DateMod datetime NOT NULL, KEY (EmplNum, ProjEntry, DayDate));
--- approved month work cards: closed for changes
 CREATE TABLE jop_apl_work_card_month (
   EmplNum int NOT NULL, Year int NOT NULL, Month int NOT NULL, Akcept char(1) NOT NULL DEFAULT 'Y',
   UserSign int NOT NULL DEFAULT 0, DateAkcept datetime NULL, PRIMARY KEY (EmplNum, Year, Month));
--- daily analysis of past days of assigned employees: NoEntry Y = working day with no worked time entered
 CREATE TABLE jop_apl_work_day (
   EmplNum int NOT NULL, DayDate date NOT NULL, HourPlan double NOT NULL DEFAULT 0, HourWork double NOT NULL DEFAULT 0,
   NoEntry char(1) NOT NULL DEFAULT 'N', DateCalc datetime NULL, PRIMARY KEY (EmplNum, DayDate));
--- grid view state per employee and form type
 CREATE TABLE jop_apl_work_plan_conf (
   EmplNum int NOT NULL, FormType varchar(30) NOT NULL, ShowWeek char(1) NOT NULL DEFAULT 'Y', ActualDay char(1) NOT NULL DEFAULT 'Y',
   DayFirst date NULL, DayLast date NULL, PRIMARY KEY (EmplNum, FormType));

@@ -18,7 +18,6 @@ CREATE FUNCTION jop_apl_work_monthname(m int) RETURNS varchar(15) DETERMINISTIC
 CREATE FUNCTION jop_apl_work_emplname(p int) RETURNS varchar(70) READS SQL DATA
   RETURN COALESCE((SELECT CONCAT(SurName, ' ', FirstName) FROM jop_apl_empl WHERE EmplNum = p), '')$$
 
--- 1 when the user may see / plan the employee
 CREATE FUNCTION jop_apl_work_empl_see(pUser int, pEmpl int) RETURNS int READS SQL DATA
   RETURN pUser = 0 OR pUser = pEmpl OR EXISTS (SELECT 1 FROM jop_apl_empl u WHERE u.EmplNum = pUser
     AND (u.RightsId = 3 OR u.SuperEmpl = 'Y' OR (u.RightsId = 2 AND EXISTS
@@ -27,7 +26,6 @@ CREATE FUNCTION jop_apl_work_empl_see(pUser int, pEmpl int) RETURNS int READS SQ
 CREATE FUNCTION jop_apl_work_closed(pEmpl int, d date) RETURNS char(1) READS SQL DATA
   RETURN IF(EXISTS (SELECT 1 FROM jop_apl_work_card_month WHERE EmplNum = pEmpl AND Year = YEAR(d) AND Month = MONTH(d) AND Akcept = 'Y'), 'Y', 'N')$$
 
--- one grid cell of a day: T text, I icon file (with IconPath), G tag
 CREATE FUNCTION jop_apl_work_cel(pForm varchar(30), pEmpl int, pProj int, d date, pWhat char(1)) RETURNS varchar(255) READS SQL DATA
 BEGIN
   DECLARE vPlan, vWork double DEFAULT 0; DECLARE vId, vIdA int DEFAULT 0; DECLARE vAkcp, vFree char(1) DEFAULT 'N';
@@ -55,14 +53,12 @@ BEGIN
       WHEN pForm = 'WorkPlan' AND vRow = 1 AND (vPlan > 0 OR vId > 0) THEN 'DayPlan'
       WHEN vFree = 'Y' THEN 'DayFree'
       WHEN pForm = 'WorkTime' AND d < CURDATE() THEN 'DayNoEntry' ELSE 'DayEmpty' END;
-    -- '/' serves Windows and the native image loader under Mono alike
     RETURN CONCAT(REPLACE(COALESCE((SELECT IconPath FROM jop_apl_conf ORDER BY ConfId LIMIT 1), ''), '\\', '/'), vIcon, '.png');
   END IF;
   SET vColour = CASE WHEN d = CURDATE() THEN 'White' WHEN vIn = 'N' THEN 'Gainsboro' WHEN vFree = 'Y' THEN 'MistyRose' ELSE 'Ivory' END;
   RETURN CONCAT('c:', vColour, ';d:', IF(pForm = 'WorkTime' AND d > CURDATE(), 'Y', 'N'), ';z:', vClosed, ';p:', vIn);
 END$$
 
--- the grid of an employee's projects (rows) and the days DayFrom..DayTo (PIC + TXT column pairs)
 CREATE PROCEDURE jop_apl_work_grid(pEmpl int, pForm varchar(30), pFrom date, pTo date, pPicW int, pTxtW int)
 BEGIN
   DECLARE d date DEFAULT pFrom; DECLARE n int DEFAULT 0;
@@ -86,7 +82,6 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmp_wp_cel;
 END$$
 
--- ===== calendar =====
 CREATE PROCEDURE jop_apl_cale_generate(Year int, UserSign int, SaturdayOff char(1), OUT ErrDesc varchar(500))
 BEGIN
   DECLARE vYear int DEFAULT Year; DECLARE d date; DECLARE e date; DECLARE vDesc varchar(50);
@@ -173,7 +168,6 @@ BEGIN
   END IF;
 END$$
 
--- ===== work plan / work time grids =====
 CREATE PROCEDURE jop_apl_cmb_work_plan(Item varchar(30), FormType varchar(30), EmplNum int, Year int, Month int, UserSign int)
 BEGIN
   IF Item = 'dtcYear' THEN
@@ -265,7 +259,6 @@ BEGIN
   END IF;
 END$$
 
--- ===== day editor =====
 CREATE PROCEDURE jop_apl_cmb_work_plan_day(Item varchar(30), FormNum int, UserSign int, FormType varchar(30), EmplNum int)
 BEGIN
   IF Item = 'dtcWorkValId' THEN
@@ -380,7 +373,6 @@ BEGIN
   END IF;
 END$$
 
--- DayDate as yyyyMMdd, FormType 1 work card / 0 work plan
 CREATE PROCEDURE jop_apl_grd_work_plan_day_arch(ProjEntry int, EmplNum int, DayDate int, FormType int, UserSign int)
   SELECT DATE_FORMAT(a.DateMod, '%Y-%m-%d %H:%i:%s') AS `Data zmiany;DateMod:130:0:S`, CAST(a.WorkHour AS char) AS `Godziny;WorkHour:60:1:S`,
     COALESCE(d.DictData, '') AS `Status dnia;WorkDayName:150:0:S`, COALESCE(a.Note, '') AS `Uwagi;Note:220:0:S`,
@@ -390,7 +382,6 @@ CREATE PROCEDURE jop_apl_grd_work_plan_day_arch(ProjEntry int, EmplNum int, DayD
     AND a.FormType = IF(FormType = 1, 'WorkTime', 'WorkPlan')
   ORDER BY a.ArchId DESC$$
 
--- ===== month card acceptance, daily analysis =====
 CREATE PROCEDURE jop_apl_AkceptWorkCardMonth(Year int, Month int, EmplNum int, UserSign int, OUT ErrDesc varchar(255))
 BEGIN
   SET ErrDesc = '', @RETURN_VALUE = -1;

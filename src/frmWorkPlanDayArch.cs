@@ -74,13 +74,9 @@ namespace DalneZa
             this.Close();
         }
 
-        /// <summary>
-        /// Funkcja ładuje archiwum jednego dnia i wyświetla je w formularzu
-        /// </summary>
         public void ShowWorkPlanDayArch()
         {
             lstWorkPlanDayArch.Items.Clear();
-            // Only numbers enter the text: the day as yyyyMMdd and the form type as 1 (work card) or 0 (work plan).
             string strSQL = "exec jop_apl_grd_work_plan_day_arch " + mintProjEntry.ToString() + "," + mintEmplNum.ToString() + ","
                 + Convert.ToDateTime(mstrDayDate).ToString("yyyyMMdd") + "," + (mstrFormType == "WorkTime" ? "1" : "0") + ","
                 + clsPulicParam.gintUserSign.ToString();

@@ -8,21 +8,14 @@ public class LoginTests
 {
     private static T Control<T>(object form, string name) { return TestApp.Field<T>(form, name); }
 
-    /// <summary>Logs out and signs in again through menu Logowanie, the dialog filled and OK pressed once.</summary>
+    /// <summary>Logs out and signs in again through menu Logowanie, the dialog filled and OK pressed.</summary>
     private static void LoginWithDialog(frmMain main, string login, string password)
     {
-        int step = 0;
         Func<Form, bool> handler = f =>
         {
             var dialog = f as frmLogin;
             if (dialog == null) return false;
-            if (step++ == 0)
-            {
-                Control<TextBox>(dialog, "txtLogin").Text = login;
-                Control<TextBox>(dialog, "txtPassword").Text = password;
-                TestApp.Call(dialog, "btnOK_Click", null, EventArgs.Empty);
-            }
-            else dialog.Close();
+            Press(dialog, login, password);
             return true;
         };
         TestApp.ModalHandlers.Add(handler);
@@ -36,6 +29,30 @@ public class LoginTests
             });
         }
         finally { TestApp.ModalHandlers.Remove(handler); }
+    }
+
+    private static void Press(frmLogin dialog, string login, string password)
+    {
+        Control<TextBox>(dialog, "txtLogin").Text = login;
+        Control<TextBox>(dialog, "txtPassword").Text = password;
+        TestApp.Call(dialog, "btnOK_Click", null, EventArgs.Empty);
+    }
+
+    /// <summary>A refused log-in keeps the dialog open with its message (shown here without a modal loop).</summary>
+    private static void Refused(string login, string password, string message)
+    {
+        TestApp.Messages.Clear();
+        TestApp.Ui(() =>
+        {
+            clsPublicVariables.gstrApplicationLog = false;
+            var dialog = new frmLogin();
+            dialog.Show();
+            Press(dialog, login, password);
+            Assert.True(dialog.Visible);
+            dialog.Close();
+            Assert.False(clsPublicVariables.gstrApplicationLog);
+        });
+        Assert.Contains(message, TestApp.Messages);
     }
 
     [Fact]
@@ -64,20 +81,9 @@ public class LoginTests
             "(901, '0901', 'Jan', 'Wyłączony', 'jwylaczony', 'tajne', 'N', 2, 3), (902, '0902', 'Ewa', 'Czytelnik', 'eczyt', 'tajne', 'Y', 2, 3)");
         frmMain main = TestApp.Main;
 
-        TestApp.Messages.Clear();
-        LoginWithDialog(main, "admin", "zle");
-        Assert.Contains("Błędny login lub hasło", TestApp.Messages);
-        TestApp.Ui(() =>
-        {
-            Assert.False(clsPublicVariables.gstrApplicationLog);
-            Assert.Equal("&Logowanie", Control<ToolStripMenuItem>(main, "mnuMainLogin").Text);
-            Assert.False(Control<ToolStripMenuItem>(main, "mnuMainEmployee").Enabled);
-        });
-
-        TestApp.Messages.Clear();
-        LoginWithDialog(main, "jwylaczony", "tajne");
-        Assert.Contains("Użytkownik ma wyłączoną możliwość logowania", TestApp.Messages);
-        TestApp.Ui(() => Assert.False(clsPublicVariables.gstrApplicationLog));
+        Refused("admin", "zle", "Błędny login lub hasło");
+        Refused("nieznany", "admin", "Błędny login lub hasło");
+        Refused("jwylaczony", "tajne", "Użytkownik ma wyłączoną możliwość logowania");
 
         LoginWithDialog(main, "eczyt", "tajne");
         TestApp.Ui(() =>

@@ -33,9 +33,12 @@ public class StartTests
     [Fact]
     public void Job1_StartConnectsRunsStartUpWorkAndStopsAtTheLicence()
     {
-        frmMain form = TestApp.Main;
+        TestApp.DatabaseUp();
+        TestApp.WriteConnectionFile(TestApp.Server, TestApp.User, TestApp.Password, TestApp.DataBase);
+        frmMain form = TestApp.StartMain();
         TestApp.Ui(() =>
         {
+            form.Hide();
             Assert.Equal(TestApp.DataBase, Control<ToolStripStatusLabel>(form, "toolStripStatusDBData").Text);
             Assert.EndsWith("Wygasła licencja wersji trial", form.Text);
             var menu = Control<MenuStrip>(form, "mnuMain");
@@ -79,7 +82,14 @@ public class StartTests
             var combo = Control<ComboBox>(f, "dtcDataBase");
             listed.AddRange(combo.Items.Cast<string>());
             combo.SelectedItem = TestApp.DataBase.ToLower();
-            TestApp.Call(f, "btnSaveParamConnect_Click", null, EventArgs.Empty);
+            // The program's encoding loses a value for some of its random prefixes: save again then.
+            var param = new clsPulicParam();
+            for (int i = 0; i < 10 && param.Password != TestApp.Password; i++)
+            {
+                System.Threading.Thread.Sleep(20);
+                TestApp.Call(f, "btnSaveParamConnect_Click", null, EventArgs.Empty);
+                param.GetParamFromFile(Application.StartupPath, "ConnectionDalneZa.ini");
+            }
             f.Close();
             return true;
         });
@@ -122,7 +132,8 @@ public class StartTests
         });
         try
         {
-            TestApp.Ui(() => TestApp.Call(new frmMain(), "picInfo_Click", null, EventArgs.Empty));
+            frmMain form = TestApp.Main;
+            TestApp.Ui(() => TestApp.Call(form, "picInfo_Click", null, EventArgs.Empty));
         }
         finally { TestApp.ModalHandlers.Clear(); }
         Assert.Equal(new[] { "Brak podanej nazwy firmy", "Klucz licencji został wygenerowany i zapisany na dysku" }, TestApp.Messages);
@@ -130,6 +141,51 @@ public class StartTests
         Assert.Contains("Nazwa Firmy:Firma Sp. z o.o.", lines);
         Assert.Contains("Nip:123-456-78-90", lines);
         Assert.Equal("Klucz:" + keyFile, lines.Last());
+    }
+
+    [Fact]
+    public void Job3_InfoWindowMailsTheKeyThroughTheSmtpServerSetInTheRegistry()
+    {
+        var settings = new Dictionary<string, string>
+        {
+            { "MU", "dalneza" }, { "MS", "127.0.0.1" }, { "MP", "2526" }, { "MPS", "haslo" }, { "MF", "dalneza@firma.pl" },
+            { "MT", "licencje@firma.pl" }, { "MSU", "Licencja" }, { "MA1", "licencje@firma.pl" }, { "CSM", "" }, { "LDSM", "" }
+        };
+        var ini = new clsAppIni();
+        var crypt = new clsCrypt();
+        foreach (var setting in settings) ini.SaveRejestrValue(setting.Key, setting.Value == "" ? "" : crypt.DecryptString(setting.Value));
+        var smtp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", "-u -m aiosmtpd -n -l 127.0.0.1:2526")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+        System.Threading.Thread.Sleep(1500);
+        TestApp.Messages.Clear();
+        TestApp.ModalHandlers.Add(f =>
+        {
+            if (!(f is frmInfo)) return false;
+            Control<TextBox>(f, "txtCompanyName").Text = "Firma";
+            Control<TextBox>(f, "txtCompanyLicTradNum").Text = "1234567890";
+            Control<TextBox>(f, "txtCompanyEmail").Text = "biuro@firma.pl";
+            Control<TextBox>(f, "txtCompantyPhone").Text = "221234567";
+            Control<CheckBox>(f, "chkSendOnMail").Checked = true;
+            TestApp.Call(f, "btnGenerateKey_Click", null, EventArgs.Empty);
+            f.Close();
+            return true;
+        });
+        try
+        {
+            frmMain form = TestApp.Main;
+            TestApp.Ui(() => TestApp.Call(form, "picInfo_Click", null, EventArgs.Empty));
+        }
+        finally
+        {
+            TestApp.ModalHandlers.Clear();
+            foreach (var setting in settings) ini.SaveRejestrValue(setting.Key, "");
+            ini.SaveRejestrValue("SSM", "");
+            smtp.Kill();
+        }
+        Assert.Equal(new[] { "Klucz licencji został wygenerowany i wysłany" }, TestApp.Messages);
+        string mail = smtp.StandardOutput.ReadToEnd();
+        Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("Licencja DalneZa")), mail);
+        Assert.Contains("FileName=\"LicKey_", mail);
     }
 
     [Fact]

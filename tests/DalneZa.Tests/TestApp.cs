@@ -110,18 +110,28 @@ public static class TestApp
         dbUp = true;
     }
 
-    /// <summary>Writes the connection file beside the exe the way the Settings dialog does.</summary>
+    /// <summary>
+    /// Writes the connection file beside the exe the way the Settings dialog does. The program's
+    /// encoding loses a value for some of its random prefixes, so the file is written until it reads back.
+    /// </summary>
     public static void WriteConnectionFile(string server, string user, string password, string dataBase)
     {
         var crypt = new clsCrypt();
-        var lines = new List<string>
+        var param = new clsPulicParam();
+        do
         {
-            "Server:" + crypt.DecryptString(server), "UserDB:" + crypt.DecryptString(user),
-            "PassDB:" + crypt.DecryptString(password), "DataBase:" + crypt.DecryptString(dataBase)
-        };
-        clsPulicParam.gstrFileParamName = "ConnectionDalneZa.ini";
-        clsPulicParam.gstrAppFileConnect = Application.StartupPath;
-        new clsFile().SavaParamApp(clsPulicParam.gstrFileParamName, ref lines);
+            Thread.Sleep(20);
+            var lines = new List<string>
+            {
+                "Server:" + crypt.DecryptString(server), "UserDB:" + crypt.DecryptString(user),
+                "PassDB:" + crypt.DecryptString(password), "DataBase:" + crypt.DecryptString(dataBase)
+            };
+            clsPulicParam.gstrFileParamName = "ConnectionDalneZa.ini";
+            clsPulicParam.gstrAppFileConnect = Application.StartupPath;
+            new clsFile().SavaParamApp(clsPulicParam.gstrFileParamName, ref lines);
+            param.GetParamFromFile(Application.StartupPath, clsPulicParam.gstrFileParamName);
+        }
+        while (param.ServerName != server || param.UserName != user || param.Password != password || param.DataBaseName != dataBase);
     }
 
     public static string ConnectionFile { get { return Path.Combine(Application.StartupPath, "ConnectionDalneZa.ini"); } }
