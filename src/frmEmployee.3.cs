@@ -723,9 +723,7 @@ namespace DalneZa
                 {
                 strDocDate = cSQL.SimpleDataStr(dtpDocDateExtraHour.Value.ToString());
                 }
-            // strDesc is read from the document number box, not txtDescExtraHour, so the text the
-            // user types as a description is not what gets passed as the description.
-            strDesc = txtDocNumExtraHour.Text.Trim();
+            strDesc = txtDescExtraHour.Text.Trim();
             strChk = cSQL.TBoolToStringChar(chkExtraHourPlan.Checked);
 
             //ustalenie informacji o dniach zaplanowanego wykonania Nadgodzin które są podlegaą do rozliczenia
@@ -751,7 +749,7 @@ namespace DalneZa
                 // The selected days are joined with commas into one string for a single save call,
                 // for example "d1,d2,d3".
                 strDayDateAddTakeBack = cSQL.ReplaceListOnString(ref aDayTakeBack , ",");
-                if (cEmployee.SaveEmpExtraHour(mintEmplNum, strDesc, strDocDate, strDocNum, strDayDateAddTakeBack, strChk, clsPulicParam.gintUserSign, ref strReturn))
+                if (cEmployee.SaveEmpExtraHour(mintEmplNum, strDocNum, strDocDate, strDesc, strDayDateAddTakeBack, strChk, clsPulicParam.gintUserSign, ref strReturn))
                     {
                     blnReturn = true;
                     }

@@ -84,11 +84,12 @@ public class StartTests
             combo.SelectedItem = TestApp.DataBase.ToLower();
             // The program's encoding loses a value for some of its random prefixes: save again then.
             var param = new clsPulicParam();
-            for (int i = 0; i < 10 && param.Password != TestApp.Password; i++)
+            for (int i = 0; i < 10; i++)
             {
                 System.Threading.Thread.Sleep(20);
                 TestApp.Call(f, "btnSaveParamConnect_Click", null, EventArgs.Empty);
                 param.GetParamFromFile(Application.StartupPath, "ConnectionDalneZa.ini");
+                if (param.ServerName == TestApp.Server && param.UserName == TestApp.User && param.Password == TestApp.Password && param.DataBaseName == TestApp.DataBase.ToLower()) break;
             }
             f.Close();
             return true;

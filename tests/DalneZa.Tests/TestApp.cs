@@ -23,6 +23,9 @@ public static class TestApp
     private static frmMain main;
     private static bool dbUp;
 
+    /// <summary>Exceptions that reached the message loop, as the program's event handlers let them.</summary>
+    public static readonly List<Exception> Errors = new List<Exception>();
+
     /// <summary>Texts of the message boxes closed so far.</summary>
     public static readonly List<string> Messages = new List<string>();
 
@@ -55,7 +58,8 @@ public static class TestApp
         var ready = new ManualResetEvent(false);
         var thread = new Thread(() =>
         {
-            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) => Errors.Add(e.Exception);
             pump = new Form();
             IntPtr handle = pump.Handle;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -139,8 +143,15 @@ public static class TestApp
     /// <summary>Starts a main window as the program does; its Load runs up to the licence check.</summary>
     public static frmMain StartMain()
     {
-        foreach (string folder in new[] { "AtachmentEmpl", "Report" })
+        // The program's folders and the files shipped in them, beside the test host that is the exe here.
+        foreach (string folder in new[] { "AtachmentEmpl", "Report", "Icon" })
+        {
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, folder));
+            if (Directory.Exists(shipped))
+                foreach (string file in Directory.GetFiles(shipped))
+                    File.Copy(file, Path.Combine(Application.StartupPath, folder, Path.GetFileName(file)), true);
+        }
         return Ui(() => { var form = new frmMain(); form.Show(); return form; });
     }
 

@@ -26,11 +26,6 @@ public class WorkPlanTests
     /// <summary>Shows the employee's current week in the grid window opened as frmMain does.</summary>
     private static void ShowWeek(frmWorkPlan form, int empl)
     {
-        // the icons ship beside the program; under the test host the program's folder is the host's
-        string icons = Path.Combine(TestApp.Ui(() => Application.StartupPath), "Icon");
-        Directory.CreateDirectory(icons);
-        foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Icon")))
-            File.Copy(f, Path.Combine(icons, Path.GetFileName(f)), true);
         TestApp.Ui(() =>
         {
             C<ComboBox>(form, "dtcMasterEmplNum").SelectedValue = empl;
@@ -85,11 +80,11 @@ public class WorkPlanTests
     public void Job12_PlanADayFromTheWeekGridShowsInGridMonthAndHistory()
     {
         TestApp.LoginAs(1);
-        Assigned(901, "Projekt planu");
+        Assigned(1201, "Projekt planu");
         var form = TestApp.Open<frmWorkPlan>("FormWorkPlanOpen");
         try
         {
-            ShowWeek(form, 901);
+            ShowWeek(form, 1201);
             TestApp.Ui(() =>
             {
                 var grid = C<DataGridView>(form, "dtgWorkPlan");
@@ -118,7 +113,7 @@ public class WorkPlanTests
             });
             TestApp.ModalHandlers.Clear();
             Assert.Equal("6", TodayCell(form));
-            Assert.Equal("6", Q("select WorkTimePlan from jop_apl_work_plan where EmplNum = 901"));
+            Assert.Equal("6", Q("select WorkTimePlan from jop_apl_work_plan where EmplNum = 1201"));
             Assert.Single(history);
             Assert.Contains("|6|", history[0]);
             Assert.Equal("Bład wprowadzonych danych - dopuszczalne wartości numeryczne", refused);
@@ -145,35 +140,35 @@ public class WorkPlanTests
     public void Job13_WorkedHoursThenAcceptedMonthIsClosedAndAnalysisMarksMissingDays()
     {
         TestApp.LoginAs(1);
-        int proj = Assigned(902, "Projekt karty");
-        TestApp.Scalar("insert into jop_apl_work_plan (EmplNum, ProjEntry, DayDate, WorkTimePlan) values (902, " + proj + ", '" + Today + "', 8)");
+        int proj = Assigned(1202, "Projekt karty");
+        TestApp.Scalar("insert into jop_apl_work_plan (EmplNum, ProjEntry, DayDate, WorkTimePlan) values (1202, " + proj + ", '" + Today + "', 8)");
         var form = TestApp.Open<frmWorkPlan>("FormWorkTimeOpen");
         try
         {
-            ShowWeek(form, 902);
+            ShowWeek(form, 1202);
             Assert.Equal("(8)", TodayCell(form));
             ClickToday(form, day => SaveHours(day, 7));
             Assert.Equal("7", TodayCell(form));
-            Assert.Equal("Y", Q("select WorkDayAkcp from jop_apl_work_plan where EmplNum = 902"));
+            Assert.Equal("Y", Q("select WorkDayAkcp from jop_apl_work_plan where EmplNum = 1202"));
 
             string err = "";
-            Assert.True(TestApp.Ui(() => new clsReports().AkceptCardMonth(DateTime.Now.Year, DateTime.Now.Month, 902, 1, ref err)));
+            Assert.True(TestApp.Ui(() => new clsReports().AkceptCardMonth(DateTime.Now.Year, DateTime.Now.Month, 1202, 1, ref err)));
             TestApp.Ui(() => TestApp.Call(form, "btnShowCalendar_Click", null, EventArgs.Empty));
             Assert.False(ClickToday(form, day => { }));
             Assert.Equal("Pozycja zamknieta dla uzupełaniania godzin pracy", Status());
             string c = "", b = "", e = ""; double s = 0;
-            Assert.False(TestApp.Ui(() => new clsWorkPlanDay().SaveWorkPlanDay("WorkTime", proj, 902, Today, 1, 0, 5, -1, "N", "N", "N", "N", "",
+            Assert.False(TestApp.Ui(() => new clsWorkPlanDay().SaveWorkPlanDay("WorkTime", proj, 1202, Today, 1, 0, 5, -1, "N", "N", "N", "N", "",
                 -1, "O", "W", "", "", "N", ref c, ref b, ref s, ref e)));
             Assert.StartsWith("Karta pracy za " + DateTime.Now.ToString("yyyy-MM") + " została zatwierdzona", e);
-            Assert.Equal("7", Q("select WorkTimeAkcp from jop_apl_work_plan where EmplNum = 902"));
+            Assert.Equal("7", Q("select WorkTimeAkcp from jop_apl_work_plan where EmplNum = 1202"));
 
             // the start's daily analysis: a past working day without entry is marked, one with an entry is not
             string[] past = Enumerable.Range(1, 30).Select(i => DateTime.Now.AddDays(-i).ToString("yyyy-MM-dd"))
                 .Where(d => Q("select HoliDay from jop_apl_cale where DayDate = '" + d + "'") == "N").Take(2).ToArray();
-            TestApp.Scalar("insert into jop_apl_work_plan (EmplNum, ProjEntry, DayDate, WorkTimeAkcp, WorkDayAkcp) values (902, " + proj + ", '" + past[1] + "', 8, 'Y')");
+            TestApp.Scalar("insert into jop_apl_work_plan (EmplNum, ProjEntry, DayDate, WorkTimeAkcp, WorkDayAkcp) values (1202, " + proj + ", '" + past[1] + "', 8, 'Y')");
             Assert.True(TestApp.Ui(() => new clsMain(new clsConnect()).JobDayAnalize(0)));
-            Assert.Equal("Y", Q("select NoEntry from jop_apl_work_day where EmplNum = 902 and DayDate = '" + past[0] + "'"));
-            Assert.Equal("N", Q("select NoEntry from jop_apl_work_day where EmplNum = 902 and DayDate = '" + past[1] + "'"));
+            Assert.Equal("Y", Q("select NoEntry from jop_apl_work_day where EmplNum = 1202 and DayDate = '" + past[0] + "'"));
+            Assert.Equal("N", Q("select NoEntry from jop_apl_work_day where EmplNum = 1202 and DayDate = '" + past[1] + "'"));
         }
         finally { TestApp.Ui(() => form.Close()); }
     }

@@ -1,0 +1,276 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DalneZa;
+using Xunit;
+
+public class EmployeeTests
+{
+    private static T C<T>(object form, string name) { return TestApp.Field<T>(form, name); }
+    private static void Tool(Form form, string handler, string item)
+    {
+        TestApp.Call(form, handler, null, new ToolStripItemClickedEventArgs(C<ToolStripItem>(form, item)));
+    }
+    private static string Status { get { return C<ToolStripStatusLabel>(TestApp.Main, "toolStripStatusErrDesc").Text; } }
+    private static string Day(int days) { return DateTime.Today.AddDays(days).ToString("yyyy-MM-dd"); }
+
+    /// <summary>Calls a clsEmployee method by its parameter names (others: "" / -1 / 0) and returns the arguments after the call.</summary>
+    private static System.Collections.Generic.Dictionary<string, object> Empl(string method, params object[] named)
+    {
+        var mi = typeof(clsEmployee).GetMethod(method);
+        var given = new System.Collections.Generic.Dictionary<string, object>();
+        for (int i = 0; i < named.Length; i += 2) given[(string)named[i]] = named[i + 1];
+        var ps = mi.GetParameters();
+        object[] args = ps.Select(p => given.ContainsKey(p.Name) ? given[p.Name] : DefaultOf(p.ParameterType)).ToArray();
+        object result = TestApp.Ui(() => mi.Invoke(new clsEmployee(null), args));
+        var back = ps.Select((p, i) => new { p.Name, V = args[i] }).ToDictionary(x => x.Name, x => x.V);
+        back["result"] = result;
+        return back;
+    }
+    private static object DefaultOf(Type t)
+    {
+        t = t.IsByRef ? t.GetElementType() : t;
+        return t == typeof(string) ? "" : t == typeof(int) ? -1 : t == typeof(double) ? (object)0.0 : null;
+    }
+
+    /// <summary>Saves general and work data as the card's "Dodaj" does (SaveEmplData, then SaveEmplDataWork).</summary>
+    private static System.Collections.Generic.Dictionary<string, object> AddEmployee(string first, string sur, string pesel, int group, string login)
+    {
+        var r = Empl("SaveEmplData", "strOperaiotn", "A", "intUserSign", 1, "strFirstName", first, "strSurName", sur, "strPersonalNum", pesel,
+            "intGroupId", group, "intMasterEmplNum", 1, "strLoginEmpl", "Y", "strSuperEmpl", "N", "strLoginStr", login, "strPassStr", "haslo",
+            "strLoginHost", "N", "intRightsId", 2);
+        if ((bool)r["result"])
+            Assert.True((bool)Empl("SaveEmplDataWork", "strOperaiotn", "A", "intEmplNum", r["intEmplNumNew"], "intWorkTimePlanDay", 7,
+                "intExtraHaurOverDay", 8, "strCalcHalfHour", "N", "strBlockSaturday", "Y", "strBlockSunDay", "Y", "strBlockHoliday", "Y",
+                "strFreeDayOnCalendar", "N", "strWorkValidMonthPlan", "N", "strBlocWorkTime", "N", "strBlocWorkPlan", "N", "intUserSign", 1)["result"]);
+        return r;
+    }
+
+    [Fact]
+    public void Job5_EmployeeIsAddedReadEditedFoundAndBrowsed()
+    {
+        TestApp.LoginAs(1);
+        string proposed = TestApp.Ui(() => { string e = ""; return new clsEmployee(null).GetNewEmplIdCodeToAdd(ref e); });
+        var add = AddEmployee("Anna", "Nowakowska", "85010112345", 3, "anowak");
+        Assert.True((bool)add["result"], (string)add["strErrDesc"]);
+        string id = (string)add["strEmplIdNew"];
+        int num = (int)add["intEmplNumNew"];
+        Assert.Equal(proposed, id);
+
+        var data = Empl("GetEmplGlobalData", "intEmplNum", num);
+        Assert.Equal("Nowakowska", data["strSurName"]);
+        Assert.Equal("85010112345", data["strPersonalNum"]);
+        Assert.Equal(3, data["intGroupId"]);
+        Assert.Equal("anowak", data["strLoginStr"]);
+        var work = Empl("GetEmplGlobalDataWork", "intEmplNum", num);
+        Assert.Equal(7, work["intWorkTimePlanDay"]);
+        Assert.Equal("Y", work["strBlockSunDay"]);
+
+        var upd = Empl("SaveEmplData", "strOperaiotn", "U", "strEmplId", id, "intEmplNum", num, "intUserSign", 1, "strFirstName", "Anna",
+            "strSurName", "Nowakowska-Kos", "intGroupId", 3, "strLoginEmpl", "Y", "strSuperEmpl", "N", "strLoginHost", "N", "intRightsId", 2);
+        Assert.True((bool)upd["result"], (string)upd["strErrDesc"]);
+        Assert.Equal(num, upd["intEmplNumNew"]);
+        Assert.Equal("Nowakowska-Kos", Empl("GetEmplGlobalData", "intEmplNum", num)["strSurName"]);
+
+        // the search dialog returns the code of the employee found by the key typed
+        var box = new TextBox();
+        TestApp.Ui(() =>
+        {
+            var dialog = new frmEmployeeSerch();
+            dialog.SetObjectItemsForm(box);
+            dialog.SetObjectMainForm(TestApp.Main, C<MenuStrip>(TestApp.Main, "mnuMain"), C<FlowLayoutPanel>(TestApp.Main, "PanelMenu"));
+            dialog.Show();
+            C<TextBox>(dialog, "txtKeySerch").Text = "Nowakowska-K";
+            var list = C<ListView>(dialog, "lstEmplSerch");
+            Assert.Single(list.Items);
+            list.Items[0].Selected = true;
+            TestApp.Call(dialog, "btnAkcept_Click", null, EventArgs.Empty);
+        });
+        Assert.Equal(id, box.Text);
+
+        // navigation: back from the new employee and next again; past the last one the procedure says so
+        var back = Empl("GetSerchEmpl", "strEmplId", id, "strSerchStat", "B", "intUserSign", 1, "blnShowMsg", false);
+        Assert.NotEqual(id, back["strEmplIdOut"]);
+        Assert.Equal(id, Empl("GetSerchEmpl", "strEmplId", back["strEmplIdOut"], "strSerchStat", "N", "intUserSign", 1, "blnShowMsg", false)["strEmplIdOut"]);
+        string last = (string)Empl("GetSerchEmpl", "strEmplId", id, "strSerchStat", "L", "intUserSign", 1, "blnShowMsg", false)["strEmplIdOut"];
+        var end = Empl("GetSerchEmpl", "strEmplId", last, "strSerchStat", "N", "intUserSign", 1, "blnShowMsg", false);
+        Assert.Equal(last, end["strEmplIdOut"]);
+        Assert.True((bool)end["blnShowMsg"]);
+        Assert.Equal("Ostatni pracownik na liście", end["strErrDesc"]);
+    }
+
+    [Fact]
+    public void Job5_SaveRefusesMissingSurnameAndTakenLogin()
+    {
+        TestApp.LoginAs(1);
+        int before = Convert.ToInt32(TestApp.Scalar("select count(*) from jop_apl_empl"));
+        var r = AddEmployee("Piotr", "", "", 3, "");
+        Assert.False((bool)r["result"]);
+        Assert.Equal("Brak nazwiska pracownika", r["strErrDesc"]);
+        r = AddEmployee("Piotr", "Zajęty", "", 3, "admin");
+        Assert.False((bool)r["result"]);
+        Assert.Equal("Login admin jest już przypisany innemu pracownikowi", r["strErrDesc"]);
+        Assert.Equal(before, Convert.ToInt32(TestApp.Scalar("select count(*) from jop_apl_empl")));
+    }
+
+    private static string[] Grid(string sql, int fromEnd)
+    {
+        return TestApp.Ui(() =>
+        {
+            var list = new ListView();
+            new clsFormObjectFillFunction().FillListView(list, sql, true, 0);
+            return list.Items.Cast<ListViewItem>().Select(i => i.SubItems[list.Columns.Count - fromEnd].Text).ToArray();
+        });
+    }
+
+    [Fact]
+    public void Job5_MovesAreSavedPerDayDeletedOneByOneAndRefusedForPastDays()
+    {
+        TestApp.LoginAs(1);
+        int num = (int)AddEmployee("Marek", "Delegowany", "", 4, "mdeleg")["intEmplNumNew"];
+        string grid = "exec jop_apl_grd_empl_work " + num + ",N'NULL',N'NULL',1";
+        Func<string, int, string, string, string> move = (op, master, from, to) =>
+        {
+            var r = Empl("SaveEmplMove", "strOperation", op, "intEmplNum", num, "intMasterEmplNumMove", master, "strMoveFrom", from,
+                "strMoveTo", to, "strDescMove", "zastępstwo", "intUserSign", 1);
+            return (bool)r["result"] ? "" : (string)r["strErrDesc"];
+        };
+        Assert.Equal("", move("A", 1, Day(1), Day(3)));
+        Assert.Equal(new[] { Day(1), Day(2), Day(3) }, Grid(grid, 3));
+        Assert.Equal(new[] { "O", "O", "O" }, Grid(grid, 4));
+        Assert.Equal(new[] { "1", "1", "1" }, Grid(grid, 2));
+
+        Assert.Equal("", move("D", 1, Day(2), Day(2)));
+        Assert.Equal(new[] { Day(1), Day(3) }, Grid(grid, 3));
+        Assert.Equal("Brak możliwości zmiany przypisania kierownika dla dni przeszłych", move("A", 1, Day(-2), Day(0)));
+        Assert.Equal("Brak wybranego kierownika", move("A", -1, Day(4), Day(4)));
+        Assert.Equal(2, Grid(grid, 3).Length);
+    }
+
+    [Fact]
+    public void Job5_ExtraHoursAreSettledUnderNumberedDocuments()
+    {
+        TestApp.LoginAs(1);
+        var add = AddEmployee("Olga", "Nadgodzinna", "", 4, "onadg");
+        string id = (string)add["strEmplIdNew"];
+        int num = (int)add["intEmplNumNew"];
+        TestApp.Scalar("insert into jop_apl_work_plan (EmplNum, ProjEntry, DayDate, WorkTimeAkcp, WorkDayAkcp) values " +
+            "(" + num + ", 1, '" + Day(-3) + "', 10, 'Y'), (" + num + ", 2, '" + Day(-3) + "', 1, 'Y'), (" + num + ", 1, '" + Day(-2) + "', 8, 'Y'), " +
+            "(" + num + ", 1, '" + Day(-1) + "', 9, 'Y')");
+        string grid = "exec jop_apl_grd_empl_extra_hour " + num + ",N'NULL',N'NULL',N'N',1";
+        Assert.Equal(new[] { Day(-3), Day(-1) }, Grid(grid, 2));
+        Assert.Equal(4.0, (double)Empl("GetEmplGlobalDataWork", "intEmplNum", num)["dblExtraHour"]);
+
+        string doc = TestApp.Ui(() => new clsEmployee(null).GetNewNumberDocExtraHour(num));
+        Assert.Equal("NG/" + id + "/" + DateTime.Today.Year + "/001", doc);
+        // the card sends the ticked days as DateTime.ToString() of the current culture, joined by commas
+        string days = DateTime.Today.AddDays(-3).ToString();
+        Func<string, string, string> settle = (number, list) =>
+        {
+            var r = Empl("SaveEmpExtraHour", "intEmplNum", num, "strDocNum", number, "strDocDate", Day(0), "strDocDesc", number,
+                "strDayDateLst", list, "strExtraHourPlan", "N", "intUserSign", 1);
+            return (bool)r["result"] ? "" : (string)r["strErrDesc"];
+        };
+        Assert.Equal("", settle(doc, days));
+        Assert.Equal(new[] { "C", "O" }, Grid(grid, 3));
+        Assert.Equal(doc, Grid(grid, 1)[0]);
+        Assert.Equal(1.0, (double)Empl("GetEmplGlobalDataWork", "intEmplNum", num)["dblExtraHour"]);
+        Assert.Equal(new[] { Day(-1) }, Grid("exec jop_apl_grd_empl_extra_hour " + num + ",N'NULL',N'NULL',N'Y',1", 2));
+
+        string doc2 = TestApp.Ui(() => new clsEmployee(null).GetNewNumberDocExtraHour(num));
+        Assert.Equal("NG/" + id + "/" + DateTime.Today.Year + "/002", doc2);
+        Assert.Equal("Godziny nadliczbowe dnia " + Day(-3) + " są już rozliczone", settle(doc2, days + "," + DateTime.Today.AddDays(-1).ToString()));
+        Assert.Equal("Dokument " + doc + " już istnieje", settle(doc, DateTime.Today.AddDays(-1).ToString()));
+    }
+
+    [Fact]
+    public void Job6_ListFiltersEmployeesKeepsItsParametersAndRunsItsReport()
+    {
+        TestApp.LoginAs(1);
+        AddEmployee("Lena", "Listowa", "", 1, "llist");
+        AddEmployee("Karol", "Biurowy", "", 3, "kbiur");
+        frmMain main = TestApp.Main;
+        // opened as the card's toolbar "Kartoteka" does
+        Func<frmEmployeeList> open = () => TestApp.Ui(() =>
+        {
+            var list = new frmEmployeeList();
+            list.SetObjectMainForm(main, C<MenuStrip>(main, "mnuMain"), C<FlowLayoutPanel>(main, "PanelMenu"));
+            new clsFormParam().AddMcolObjectForm(list, list.Name);
+            list.MdiParent = main;
+            list.Show();
+            return list;
+        });
+        var form = open();
+        TestApp.Ui(() =>
+        {
+            C<ComboBox>(form, "dtcGroupId").SelectedValue = 1;
+            TestApp.Call(form, "btnFiltr_Click", null, EventArgs.Empty);
+            var list = C<ListView>(form, "lstEmployeeList");
+            var names = list.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text).ToList();
+            Assert.Contains("Listowa", names);
+            Assert.DoesNotContain("Biurowy", names);
+            Assert.DoesNotContain("Systemu", names);
+
+            Tool(form, "mnuMenuItemSub_ItemClicked", "TolBtnShowOceanRap");
+            Assert.NotEqual("Błąd generowania podglądu listy pracowników - Podgląd niemożliwy !!!", Status);
+            form.Close();
+        });
+        int rapTimeId = C<int>(form, "mintRapTimeId");
+        Assert.Equal(rapTimeId, Convert.ToInt32(TestApp.Scalar("select RapTimeId from rpt_o_nag_EmplList")));
+        Assert.Equal("Listowa", Convert.ToString(TestApp.Scalar("select group_concat(SurName) from rpt_o_lin_EmplList where UserSign = 1 and RapTimeId = " + rapTimeId)));
+
+        form = open();
+        TestApp.Ui(() =>
+        {
+            Assert.Equal(1, Convert.ToInt32(C<ComboBox>(form, "dtcGroupId").SelectedValue));
+            Tool(form, "mnuMenuItemSub_ItemClicked", "TolBtnClearMemo");
+            Assert.Equal("Pomoc wyszukiwania została skasowana", Status);
+            form.Close();
+        });
+    }
+
+    [Fact]
+    public void Job7_EmployeeProjectsShowTheAssignedDaysForTheChosenDates()
+    {
+        TestApp.LoginAs(1);
+        TestApp.Scalar("insert into jop_apl_opro (ProjCode, ProjName, ProjStart, ProjStop) values ('EP-7', 'Projekt pracownika', '" + Day(-30) + "', '" + Day(60) + "')");
+        int proj = Convert.ToInt32(TestApp.Scalar("select ProjEntry from jop_apl_opro where ProjCode = 'EP-7'"));
+        int num = (int)AddEmployee("Igor", "Projektowy", "", 4, "iproj")["intEmplNumNew"];
+        string err = "";
+        Assert.True(TestApp.Ui(() => new clsProjectEmployee(null).SaveProjectEmployee(proj, num, 1, Day(1), Day(5), "N", "N", 0, 6, -1, "N", "N", "N", "N", 1, ref err)), err);
+
+        string[] days = null, projs = null;
+        string code = null;
+        Func<Form, bool> show = f =>
+        {
+            if (!(f is frmEmployeeProject)) return false;
+            var from = C<DateTimePicker>(f, "dtpDateFrom"); from.Value = DateTime.Today.AddDays(2); from.Checked = true;
+            var to = C<DateTimePicker>(f, "dtpDateTo"); to.Value = DateTime.Today.AddDays(3); to.Checked = true;
+            TestApp.Call(f, "btnShowProject_Click", null, EventArgs.Empty);
+            var list = C<ListView>(f, "lstEmplProject");
+            days = list.Items.Cast<ListViewItem>().Select(i => i.SubItems[list.Columns.Count - 4].Text).ToArray();
+            projs = list.Items.Cast<ListViewItem>().Select(i => i.SubItems[list.Columns.Count - 1].Text).Distinct().ToArray();
+            code = list.Items.Count > 0 ? list.Items[0].SubItems[1].Text : "";
+            f.Close();
+            return true;
+        };
+        TestApp.ModalHandlers.Add(show);
+        frmMain main = TestApp.Main;
+        try
+        {
+            // opened as the card's button "Projekty" does
+            TestApp.Ui(() =>
+            {
+                var form = new frmEmployeeProject();
+                form.SetObjectMainForm(main, C<MenuStrip>(main, "mnuMain"), C<FlowLayoutPanel>(main, "PanelMenu"));
+                new clsFormParam().AddMcolObjectForm(form, form.Name);
+                form.SetStartFormParam(num, DateTime.Today.Year, DateTime.Today.Month);
+                form.ShowDialog();
+            });
+        }
+        finally { TestApp.ModalHandlers.Remove(show); }
+        Assert.Equal(new[] { Day(2), Day(3) }, days);
+        Assert.Equal(new[] { proj.ToString() }, projs);
+        Assert.Equal("EP-7", code);
+    }
+}
