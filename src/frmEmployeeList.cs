@@ -797,10 +797,10 @@ namespace DalneZa
                     strFileName = SaveFileDialog.FileName;
                     if (strFileName != "")
                     {
-                        // The path is split at the last backslash and the extension at the last
+                        // The path is split at the last path separator and the extension at the last
                         // dot. A name without a dot gives the whole file name as the extension, so
                         // it does not match.
-                        int intValue = strFileName.LastIndexOf("\\");
+                        int intValue = strFileName.LastIndexOfAny(new[] { '\\', '/' });
 
                         string strPathPart1 = strFileName.Substring(0, intValue);
                         string strPathPart2 = strFileName.Substring(intValue+1, strFileName.Length - intValue -1);

@@ -1276,7 +1276,7 @@ namespace DalneZa
                     // lowercase "xls" enables export.
                     if (strFileSave != "")
                     {
-                        int intLenPatch = strFileSave.LastIndexOf(@"\");
+                        int intLenPatch = strFileSave.LastIndexOfAny(new[] { '\\', '/' });
                         string strLocalizationDefString = strFileSave.Substring(0, intLenPatch);
                         string strLocalizationFile = strFileSave.Substring(intLenPatch + 1, strFileSave.Length - intLenPatch - 1);
                         string strFileType1 = strLocalizationFile.Substring(strLocalizationFile.LastIndexOf(".") + 1, strLocalizationFile.Length - strLocalizationFile.LastIndexOf(".") - 1);
