@@ -1,18 +1,5 @@
 -- Projects, project search, project -> employees (planned days in jop_apl_work_plan, ranges in jop_apl_opro_empl)
 DELIMITER $$
--- 'yyyy-MM-dd', 'MM/dd/yyyy ...', 'dd.MM.yyyy ...'; NULL, '' and 'NULL' give NULL
-CREATE FUNCTION jop_apl_fn_proj_date(p varchar(50)) RETURNS date DETERMINISTIC
-BEGIN
-  DECLARE s varchar(50) DEFAULT substring_index(trim(ifnull(p, '')), ' ', 1);
-  IF s = '' OR s = 'NULL' THEN RETURN NULL; END IF;
-  IF s LIKE '%/%' THEN RETURN str_to_date(s, '%m/%d/%Y'); END IF;
-  IF s LIKE '%.%' THEN RETURN str_to_date(s, '%d.%m.%Y'); END IF;
-  RETURN str_to_date(left(s, 10), '%Y-%m-%d');
-END$$
-CREATE FUNCTION jop_apl_fn_proj_dict(pDict int, pKey int) RETURNS nvarchar(255) READS SQL DATA
-  RETURN ifnull((SELECT d.DictData FROM jop_apl_dict_detal d WHERE d.DictId = pDict AND d.DictKeyDetal = pKey), '')$$
-CREATE FUNCTION jop_apl_fn_proj_name(pEmpl int) RETURNS nvarchar(61) READS SQL DATA
-  RETURN ifnull((SELECT concat(e.SurName, ' ', e.FirstName) FROM jop_apl_empl e WHERE e.EmplNum = pEmpl), '')$$
 -- the range of an assignment follows its planned days; no days left -> no assignment
 CREATE PROCEDURE jop_apl_proj_empl_sync(pProj int, pEmpl int, pMaster int)
 BEGIN
@@ -29,8 +16,8 @@ CREATE PROCEDURE jop_apl_cmb_project_serch(pCtl varchar(50), pFather int)
 CREATE PROCEDURE jop_apl_SaveDataProject(Operation char(1), ProjEntry int, ProjCode nvarchar(9), ProjName nvarchar(60), ProjStart nvarchar(30),
   ProjStop nvarchar(30), StatusId int, TradeId int, Note nvarchar(200), UserSign int, OUT ErrDesc nvarchar(255), OUT ProjEntryNew int)
 proc: BEGIN
-  DECLARE dStart date DEFAULT jop_apl_fn_proj_date(ProjStart);
-  DECLARE dStop date DEFAULT jop_apl_fn_proj_date(ProjStop);
+  DECLARE dStart date DEFAULT jop_apl_fn_empl_date(ProjStart);
+  DECLARE dStop date DEFAULT jop_apl_fn_empl_date(ProjStop);
   SET ErrDesc = '', ProjEntryNew = ifnull(ProjEntry, -1), ProjCode = trim(ifnull(ProjCode, '')), ProjName = trim(ifnull(ProjName, ''));
   IF Operation = 'U' THEN
     IF NOT EXISTS (SELECT 1 FROM jop_apl_opro o WHERE o.ProjEntry = ProjEntry) THEN
@@ -80,26 +67,26 @@ CREATE PROCEDURE jop_apl_GetDataProject(pProj int)
   FROM jop_apl_opro WHERE ProjEntry = pProj$$
 CREATE PROCEDURE jop_apl_grd_project_serch(pCol int, pKey nvarchar(100), pAll varchar(4), pStart varchar(40), pStop varchar(40), pStatus int, pTrade int)
 BEGIN
-  DECLARE dStart date DEFAULT jop_apl_fn_proj_date(pStart);
-  DECLARE dStop date DEFAULT jop_apl_fn_proj_date(pStop);
+  DECLARE dStart date DEFAULT jop_apl_fn_empl_date(pStart);
+  DECLARE dStop date DEFAULT jop_apl_fn_empl_date(pStop);
   DECLARE k nvarchar(110) DEFAULT concat(IF(pAll = 'Y', '%', ''), ifnull(pKey, ''), '%');
   SELECT o.ProjCode AS `Numer projektu;ProjCode:90:0:S`, o.ProjName AS `Nazwa projektu;ProjName:220:0:S`,
     ifnull(date_format(o.ProjStart, '%Y-%m-%d'), '') AS `Rozpoczęcie;ProjStart:80:2:D`,
     ifnull(date_format(o.ProjStop, '%Y-%m-%d'), '') AS `Zakończenie;ProjStop:80:2:D`,
-    jop_apl_fn_proj_dict(9, o.StatusId) AS `Status;StatusId:100:0:S`, jop_apl_fn_proj_dict(10, o.TradeId) AS `Branża;TradeId:100:0:S`,
+    jop_apl_fn_empl_dict(9, o.StatusId) AS `Status;StatusId:100:0:S`, jop_apl_fn_empl_dict(10, o.TradeId) AS `Branża;TradeId:100:0:S`,
     o.ProjEntry AS `Id;ProjEntry:0:0:K`, o.ProjCode AS `Kod;ProjCodeKey:0:0:K`
   FROM jop_apl_opro o
   WHERE (pCol NOT IN (1, 2) OR (pCol = 1 AND o.ProjCode LIKE k) OR (pCol = 2 AND o.ProjName LIKE k))
     AND (ifnull(pStatus, 0) <= 0 OR o.StatusId = pStatus) AND (ifnull(pTrade, 0) <= 0 OR o.TradeId = pTrade)
     AND (dStart IS NULL OR o.ProjStop IS NULL OR o.ProjStop >= dStart) AND (dStop IS NULL OR o.ProjStart IS NULL OR o.ProjStart <= dStop)
   ORDER BY CASE pCol WHEN 2 THEN o.ProjName WHEN 3 THEN ifnull(o.ProjStart, '') WHEN 4 THEN ifnull(o.ProjStop, '')
-    WHEN 5 THEN jop_apl_fn_proj_dict(9, o.StatusId) WHEN 6 THEN jop_apl_fn_proj_dict(10, o.TradeId) ELSE o.ProjCode END, o.ProjCode;
+    WHEN 5 THEN jop_apl_fn_empl_dict(9, o.StatusId) WHEN 6 THEN jop_apl_fn_empl_dict(10, o.TradeId) ELSE o.ProjCode END, o.ProjCode;
 END$$
 -- planned days of a project: the trailing columns WorkDayId, DayDate, O/C, EmplNum, ProjEntry are read by position
 CREATE PROCEDURE jop_apl_proj_days(pProj int, pEmpl int, pGroup int, pFrom date, pTo date, pUser int)
   SELECT e.EmplId AS `Nr;EmplId:45:0:S`, concat(e.SurName, ' ', e.FirstName) AS `Pracownik;EmplName:170:0:S`,
-    date_format(w.DayDate, '%Y-%m-%d') AS `Dzień;DayDate:80:2:D`, jop_apl_fn_proj_dict(11, w.WorkDayId) AS `Status dnia;WorkDayName:110:0:S`,
-    w.WorkTimePlan AS `Godziny;WorkTimePlan:55:1:Q`, jop_apl_fn_proj_name(w.MasterEmplNum) AS `Kierownik;MasterEmplNum:150:0:S`,
+    date_format(w.DayDate, '%Y-%m-%d') AS `Dzień;DayDate:80:2:D`, jop_apl_fn_empl_dict(11, w.WorkDayId) AS `Status dnia;WorkDayName:110:0:S`,
+    w.WorkTimePlan AS `Godziny;WorkTimePlan:55:1:Q`, jop_apl_fn_empl_name(w.MasterEmplNum) AS `Kierownik;MasterEmplNum:150:0:S`,
     w.WorkDayId AS `WorkDayId;WorkDayId:0:0:K`, date_format(w.DayDate, '%Y-%m-%d') AS `Data;DayDateKey:0:0:K`,
     IF(w.DayDate >= curdate(), 'O', 'C') AS `Stan;RowState:0:0:K`, w.EmplNum AS `EmplNum;EmplNum:0:0:K`, w.ProjEntry AS `ProjEntry;ProjEntry:0:0:K`
   FROM jop_apl_work_plan w JOIN jop_apl_empl e ON e.EmplNum = w.EmplNum
@@ -109,14 +96,14 @@ CREATE PROCEDURE jop_apl_proj_days(pProj int, pEmpl int, pGroup int, pFrom date,
       AND (u.RightsId = 3 OR u.SuperEmpl = 'Y' OR e.MasterEmplNum = pUser OR w.MasterEmplNum = pUser)))
   ORDER BY w.DayDate, e.SurName, e.FirstName$$
 CREATE PROCEDURE jop_apl_grd_project_employee(pCol int, pProj int, pGroup int, pDay varchar(40), pUser int)
-  CALL jop_apl_proj_days(pProj, -1, ifnull(pGroup, -1), jop_apl_fn_proj_date(pDay), jop_apl_fn_proj_date(pDay), ifnull(pUser, 0))$$
+  CALL jop_apl_proj_days(pProj, -1, ifnull(pGroup, -1), jop_apl_fn_empl_date(pDay), jop_apl_fn_empl_date(pDay), ifnull(pUser, 0))$$
 CREATE PROCEDURE jop_apl_grd_project_employee_edit(pCol int, pProj int, pEmpl int, pFrom varchar(40), pTo varchar(40), pUser int)
-  CALL jop_apl_proj_days(pProj, ifnull(pEmpl, -1), -1, jop_apl_fn_proj_date(pFrom), jop_apl_fn_proj_date(pTo), ifnull(pUser, 0))$$
+  CALL jop_apl_proj_days(pProj, ifnull(pEmpl, -1), -1, jop_apl_fn_empl_date(pFrom), jop_apl_fn_empl_date(pTo), ifnull(pUser, 0))$$
 CREATE PROCEDURE jop_apl_cmb_project_employee(pCtl varchar(50), pMode varchar(10), pProj int, pOnlyMaster varchar(4), pFrom varchar(40),
   pTo varchar(40), pEmpl int, pUser int)
 BEGIN
-  DECLARE dFrom date DEFAULT jop_apl_fn_proj_date(pFrom);
-  DECLARE dTo date DEFAULT jop_apl_fn_proj_date(pTo);
+  DECLARE dFrom date DEFAULT jop_apl_fn_empl_date(pFrom);
+  DECLARE dTo date DEFAULT jop_apl_fn_empl_date(pTo);
   IF pCtl = 'dtcWorkDayId' THEN CALL jop_apl_dict_cmb(11);
   ELSEIF pCtl = 'dtcWorkValId' THEN
     SELECT -1 AS KeyId, '-Wybór-' AS KeyName UNION ALL SELECT 0, 'Kontrola planu' UNION ALL SELECT 1, 'Kontrola planu i nadgodzin';
@@ -139,8 +126,8 @@ CREATE PROCEDURE jop_apl_AddProjectEmployee(ProjEntry int, EmplNum int, MasterEm
   UseProjData nvarchar(1), Inheritance nvarchar(1), WorkDayId int, WorkTimePlan double, WorkValId int, FreeDayOnCalendar nvarchar(1),
   FreeSaturDay nvarchar(1), FreeSunDay nvarchar(1), WorkDayIdBlock nvarchar(1), UserSign int, OUT ErrDesc nvarchar(255))
 proc: BEGIN
-  DECLARE dFrom date DEFAULT jop_apl_fn_proj_date(WorkFrom);
-  DECLARE dTo date DEFAULT jop_apl_fn_proj_date(WorkTo);
+  DECLARE dFrom date DEFAULT jop_apl_fn_empl_date(WorkFrom);
+  DECLARE dTo date DEFAULT jop_apl_fn_empl_date(WorkTo);
   DECLARE pStart, pStop, d date;
   DECLARE n int DEFAULT 0;
   DECLARE h double;
@@ -185,7 +172,7 @@ proc: BEGIN
 END$$
 CREATE PROCEDURE jop_apl_DellProjectEmployee(ProjEntry int, EmplNum int, DayDate nvarchar(30), UserSign int, OUT ErrDesc nvarchar(255))
 proc: BEGIN
-  DECLARE d date DEFAULT jop_apl_fn_proj_date(DayDate);
+  DECLARE d date DEFAULT jop_apl_fn_empl_date(DayDate);
   SET ErrDesc = '';
   IF d IS NULL OR NOT EXISTS (SELECT 1 FROM jop_apl_work_plan w WHERE w.ProjEntry = ProjEntry AND w.EmplNum = EmplNum AND w.DayDate = d) THEN
     SET @RETURN_VALUE = -1, ErrDesc = 'Brak wybranego dnia do usunięcia'; LEAVE proc;
@@ -197,8 +184,8 @@ END$$
 CREATE PROCEDURE jop_apl_DellAllProjectEmployee(ProjEntry int, EmplNum int, WorkFromDell nvarchar(30), WorkToDell nvarchar(30), UserSign int,
   OUT ErrDesc nvarchar(255))
 proc: BEGIN
-  DECLARE dFrom date DEFAULT greatest(ifnull(jop_apl_fn_proj_date(WorkFromDell), curdate()), curdate());
-  DECLARE dTo date DEFAULT jop_apl_fn_proj_date(WorkToDell);
+  DECLARE dFrom date DEFAULT greatest(ifnull(jop_apl_fn_empl_date(WorkFromDell), curdate()), curdate());
+  DECLARE dTo date DEFAULT jop_apl_fn_empl_date(WorkToDell);
   SET ErrDesc = '';
   IF ifnull(EmplNum, 0) <= 0 THEN SET @RETURN_VALUE = -1, ErrDesc = 'Brak wybranego pracownika'; LEAVE proc; END IF;
   DELETE w FROM jop_apl_work_plan w

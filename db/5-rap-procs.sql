@@ -1,14 +1,5 @@
 -- Reports: combo and list procedures of the report forms, saved groups, and the report procedures (rpt_o_ini_*, rpt_o_proc_*)
 DELIMITER $$
-CREATE FUNCTION rap_fn_date(s varchar(40)) RETURNS date DETERMINISTIC
-RETURN CASE WHEN s IS NULL OR TRIM(s) IN ('', 'NULL') THEN NULL WHEN s LIKE '____-%' THEN DATE(LEFT(s, 10))
-  WHEN s LIKE '%/%' THEN STR_TO_DATE(SUBSTRING_INDEX(TRIM(s), ' ', 1), '%m/%d/%Y')
-  ELSE STR_TO_DATE(SUBSTRING_INDEX(TRIM(s), ' ', 1), '%d.%m.%Y') END$$
-CREATE FUNCTION rap_fn_see(u int, e int) RETURNS int READS SQL DATA
-RETURN u = e OR u = 0 OR EXISTS (SELECT 1 FROM jop_apl_empl WHERE EmplNum = u AND (RightsId = 3 OR SuperEmpl = 'Y'))
-  OR EXISTS (SELECT 1 FROM jop_apl_empl WHERE EmplNum = e AND MasterEmplNum = u)$$
-CREATE FUNCTION rap_fn_name(e int) RETURNS nvarchar(80) READS SQL DATA
-RETURN COALESCE((SELECT CONCAT(SurName, ' ', FirstName) FROM jop_apl_empl WHERE EmplNum = e), '')$$
 -- missing days: past working days of an employee assigned to a project that day, with no worked time entered
 CREATE VIEW rap_v_missing AS SELECT e.EmplNum, c.DayDate, c.Year, c.Month FROM jop_apl_cale c JOIN jop_apl_empl e
   WHERE c.DayDate < CURDATE() AND c.HoliDay = 'N' AND (e.WorkStart IS NULL OR e.WorkStart <= c.DayDate) AND (e.WorkStop IS NULL OR e.WorkStop >= c.DayDate)
@@ -16,7 +7,7 @@ CREATE VIEW rap_v_missing AS SELECT e.EmplNum, c.DayDate, c.Year, c.Month FROM j
     AND NOT EXISTS (SELECT 1 FROM jop_apl_work_plan p WHERE p.EmplNum = e.EmplNum AND p.DayDate = c.DayDate AND p.WorkDayAkcp = 'Y')$$
 CREATE PROCEDURE rap_cmb_empl(u int)
 SELECT k AS EmplNum, n AS EmplName FROM (SELECT -1 AS k, '-Wybór-' AS n, 0 AS o UNION ALL
-  SELECT EmplNum, CONCAT(SurName, ' ', FirstName, ' (', EmplId, ')'), 1 FROM jop_apl_empl WHERE EmplNum > 0 AND rap_fn_see(u, EmplNum)) z ORDER BY o, n$$
+  SELECT EmplNum, CONCAT(SurName, ' ', FirstName, ' (', EmplId, ')'), 1 FROM jop_apl_empl WHERE EmplNum > 0 AND jop_apl_fn_empl_visable(u, EmplNum)) z ORDER BY o, n$$
 CREATE PROCEDURE rap_cmb_dict(d int)
 SELECT k AS DictKeyDetal, n AS DictData FROM (SELECT -1 AS k, '-Wybór-' AS n UNION ALL
   SELECT DictKeyDetal, DictData FROM jop_apl_dict_detal WHERE DictId = d AND DictActiv = 'Y') z ORDER BY k$$
@@ -25,8 +16,8 @@ SELECT k AS DictKeyDetal, n AS DictData FROM (SELECT -1 AS k, '-Wybór-' AS n UN
 CREATE PROCEDURE rap_fill_work_time(e int, dfrom varchar(40), dto varchar(40), u int)
 BEGIN
   DECLARE f, t date;
-  SET f = COALESCE(rap_fn_date(dfrom), (SELECT MIN(DayDate) FROM jop_apl_work_plan WHERE EmplNum = e OR e <= 0)),
-      t = COALESCE(rap_fn_date(dto), (SELECT MAX(DayDate) FROM jop_apl_work_plan WHERE EmplNum = e OR e <= 0));
+  SET f = COALESCE(jop_apl_fn_empl_date(dfrom), (SELECT MIN(DayDate) FROM jop_apl_work_plan WHERE EmplNum = e OR e <= 0)),
+      t = COALESCE(jop_apl_fn_empl_date(dto), (SELECT MAX(DayDate) FROM jop_apl_work_plan WHERE EmplNum = e OR e <= 0));
   DELETE FROM rpt_o_lin_RapWorkTime WHERE UserSign = u;
   INSERT INTO rpt_o_lin_RapWorkTime (UserSign, LineNum, EmplNum, EmplName, DayDate, ProjEntry, ProjCode, ProjName, HoursPlan, HoursWork, WorkDayId, DayType, Note, Closed)
   SELECT u, ROW_NUMBER() OVER (ORDER BY z.EmplName, z.EmplNum, z.DayDate, z.ProjCode), z.EmplNum, z.EmplName, z.DayDate, z.ProjEntry,
@@ -35,8 +26,8 @@ BEGIN
     COALESCE(w.WorkTimePlan, 0) AS HoursPlan, COALESCE(w.WorkTimeAkcp, 0) AS HoursWork, CASE WHEN w.WorkDayAkcp = 'Y' THEN w.WorkDayIdAkcp
     WHEN w.WorkDayId IN (5, 6) THEN w.WorkDayId WHEN c.HoliDay = 'N' THEN -1 ELSE COALESCE(w.WorkDayId, 2) END AS WorkDayId,
     COALESCE(w.WorkDayId, 0) AS PlanDayId, COALESCE(IF(w.WorkDayAkcp = 'Y', w.NoteAkcp, w.NotePlan), '') AS Note, IF(m.EmplNum IS NULL, 'O', 'C') AS Closed
-  FROM (SELECT EmplNum, rap_fn_name(EmplNum) AS EmplName FROM jop_apl_empl WHERE (EmplNum = e OR (e <= 0 AND EmplNum IN
-         (SELECT EmplNum FROM jop_apl_work_plan WHERE DayDate BETWEEN f AND t))) AND rap_fn_see(u, EmplNum)) x
+  FROM (SELECT EmplNum, jop_apl_fn_empl_name(EmplNum) AS EmplName FROM jop_apl_empl WHERE (EmplNum = e OR (e <= 0 AND EmplNum IN
+         (SELECT EmplNum FROM jop_apl_work_plan WHERE DayDate BETWEEN f AND t))) AND jop_apl_fn_empl_visable(u, EmplNum)) x
   JOIN jop_apl_cale c ON c.DayDate BETWEEN f AND t
   LEFT JOIN jop_apl_work_plan w ON w.EmplNum = x.EmplNum AND w.DayDate = c.DayDate
   LEFT JOIN jop_apl_opro p ON p.ProjEntry = w.ProjEntry
@@ -66,11 +57,11 @@ CREATE PROCEDURE rap_fill_work_plan_month(y int, e int, noakc varchar(1), u int)
 BEGIN
   DELETE FROM rpt_o_lin_RapWorkTimeMonth WHERE UserSign = u;
   INSERT INTO rpt_o_lin_RapWorkTimeMonth (UserSign, LineNum, EmplNum, EmplName, Year, Month, HoursPlan, HoursWork, DaysMissing, Akcept)
-  SELECT u, ROW_NUMBER() OVER (ORDER BY rap_fn_name(v.EmplNum), v.EmplNum, v.Month), v.EmplNum, rap_fn_name(v.EmplNum), v.Year, v.Month,
+  SELECT u, ROW_NUMBER() OVER (ORDER BY jop_apl_fn_empl_name(v.EmplNum), v.EmplNum, v.Month), v.EmplNum, jop_apl_fn_empl_name(v.EmplNum), v.Year, v.Month,
     SUM(v.HoursPlan), SUM(v.HoursWork), SUM(v.Missing), IF(m.EmplNum IS NULL, 'N', 'Y')
   FROM (SELECT EmplNum, YEAR(DayDate) AS Year, MONTH(DayDate) AS Month, WorkTimePlan AS HoursPlan, WorkTimeAkcp AS HoursWork, 0 AS Missing
     FROM jop_apl_work_plan UNION ALL SELECT EmplNum, Year, Month, 0, 0, 1 FROM rap_v_missing) v LEFT JOIN jop_apl_work_card_month m ON m.EmplNum = v.EmplNum AND m.Year = v.Year AND m.Month = v.Month AND m.Akcept = 'Y'
-  WHERE v.Year = y AND (v.EmplNum = e OR e <= 0) AND rap_fn_see(u, v.EmplNum) AND (noakc <> 'Y' OR m.EmplNum IS NULL)
+  WHERE v.Year = y AND (v.EmplNum = e OR e <= 0) AND jop_apl_fn_empl_visable(u, v.EmplNum) AND (noakc <> 'Y' OR m.EmplNum IS NULL)
   GROUP BY v.EmplNum, v.Year, v.Month, m.EmplNum;
 END$$
 CREATE PROCEDURE jop_apl_cmb_rap_work_plan_month(Item varchar(30), EmplNum int, Year int, UserSign int)
@@ -95,9 +86,9 @@ CREATE PROCEDURE rap_fill_no_akcept(e int, dd int, u int)
 BEGIN
   DELETE FROM rpt_o_lin_RapWorkTimeNoAkcept WHERE UserSign = u;
   INSERT INTO rpt_o_lin_RapWorkTimeNoAkcept (UserSign, LineNum, EmplNum, EmplName, Year, Month, DaysMissing, FirstDay, LastDay)
-  SELECT u, ROW_NUMBER() OVER (ORDER BY rap_fn_name(v.EmplNum), v.EmplNum, v.Year, v.Month), v.EmplNum, rap_fn_name(v.EmplNum), v.Year, v.Month,
+  SELECT u, ROW_NUMBER() OVER (ORDER BY jop_apl_fn_empl_name(v.EmplNum), v.EmplNum, v.Year, v.Month), v.EmplNum, jop_apl_fn_empl_name(v.EmplNum), v.Year, v.Month,
     COUNT(*), MIN(v.DayDate), MAX(v.DayDate)
-  FROM rap_v_missing v WHERE v.DayDate < CURDATE() - INTERVAL GREATEST(dd, 0) DAY AND (v.EmplNum = e OR e <= 0) AND rap_fn_see(u, v.EmplNum)
+  FROM rap_v_missing v WHERE v.DayDate < CURDATE() - INTERVAL GREATEST(dd, 0) DAY AND (v.EmplNum = e OR e <= 0) AND jop_apl_fn_empl_visable(u, v.EmplNum)
     AND NOT EXISTS (SELECT 1 FROM jop_apl_work_card_month m WHERE m.EmplNum = v.EmplNum AND m.Year = v.Year AND m.Month = v.Month AND m.Akcept = 'Y')
   GROUP BY v.EmplNum, v.Year, v.Month;
 END$$
@@ -131,13 +122,13 @@ END$$
 CREATE PROCEDURE jop_apl_grd_rap_project_time(EmplNum int, ProjEntry int, SectionId int, PositionId int, DateFrom varchar(40), DateTo varchar(40),
   EmplGroup varchar(1), ProjGroup varchar(1), WorkTimeCalcDay varchar(1), UserSign int, RapTimeId int, ShowOnlyValue varchar(1))
 BEGIN
-  DECLARE f date DEFAULT COALESCE(rap_fn_date(DateFrom), '1900-01-01');
-  DECLARE t date DEFAULT COALESCE(rap_fn_date(DateTo), '2999-12-31');
+  DECLARE f date DEFAULT COALESCE(jop_apl_fn_empl_date(DateFrom), '1900-01-01');
+  DECLARE t date DEFAULT COALESCE(jop_apl_fn_empl_date(DateTo), '2999-12-31');
   DELETE FROM rpt_o_lin_RapProjectTime WHERE rpt_o_lin_RapProjectTime.UserSign = UserSign;
   INSERT INTO rpt_o_lin_RapProjectTime (UserSign, HostName, RapTimeId, LineNum, ProjEntry, ProjCode, ProjName, EmplNum, EmplName, HoursPlan, HoursWork, DayType)
-  SELECT UserSign, '', RapTimeId, ROW_NUMBER() OVER (ORDER BY r.p IS NULL, p.ProjCode, r.p, r.e IS NULL, rap_fn_name(r.e), r.e), COALESCE(r.p, 0),
+  SELECT UserSign, '', RapTimeId, ROW_NUMBER() OVER (ORDER BY r.p IS NULL, p.ProjCode, r.p, r.e IS NULL, jop_apl_fn_empl_name(r.e), r.e), COALESCE(r.p, 0),
     IF(r.p IS NULL, '', COALESCE(p.ProjCode, '')), IF(r.p IS NULL, 'Razem', COALESCE(p.ProjName, '')), COALESCE(r.e, 0),
-    IF(r.e IS NULL, 'Razem', rap_fn_name(r.e)), r.hp, r.hw, IF(r.hw = 0, -1, 0)
+    IF(r.e IS NULL, 'Razem', jop_apl_fn_empl_name(r.e)), r.hp, r.hw, IF(r.hw = 0, -1, 0)
   FROM (SELECT a.p, a.e, SUM(a.hp) AS hp, SUM(a.hw) AS hw FROM
          (SELECT x.p, x.e, COALESCE(SUM(w.WorkTimePlan), 0) AS hp, COALESCE(SUM(w.WorkTimeAkcp), 0) AS hw
           FROM (SELECT w.ProjEntry AS p, w.EmplNum AS e FROM jop_apl_work_plan w WHERE w.DayDate BETWEEN f AND t
@@ -145,7 +136,7 @@ BEGIN
           JOIN jop_apl_empl m ON m.EmplNum = x.e
           LEFT JOIN jop_apl_work_plan w ON w.ProjEntry = x.p AND w.EmplNum = x.e AND w.DayDate BETWEEN f AND t
           WHERE (x.e = EmplNum OR EmplNum <= 0) AND (x.p = ProjEntry OR ProjEntry <= 0) AND (m.SectionId = SectionId OR SectionId <= 0)
-            AND (m.PositionId = PositionId OR PositionId <= 0) AND rap_fn_see(UserSign, x.e)
+            AND (m.PositionId = PositionId OR PositionId <= 0) AND jop_apl_fn_empl_visable(UserSign, x.e)
             AND (EmplGroup <> 'Y' OR x.e IN (SELECT KeyId FROM jop_apl_rap_group g WHERE g.UserSign = UserSign AND g.EmplOrProj = 'E'))
             AND (ProjGroup <> 'Y' OR x.p IN (SELECT KeyId FROM jop_apl_rap_group g WHERE g.UserSign = UserSign AND g.EmplOrProj = 'P'))
           GROUP BY x.p, x.e HAVING ShowOnlyValue <> 'Y' OR hp <> 0 OR hw <> 0) a
@@ -176,10 +167,10 @@ SELECT e.EmplId AS `Kod;EmplId:50:0`, e.SurName AS `Nazwisko;SurName:120:0`, e.F
 FROM jop_apl_empl e LEFT JOIN jop_apl_dict_detal s ON s.DictId = 3 AND s.DictKeyDetal = e.SectionId
   LEFT JOIN jop_apl_dict_detal p ON p.DictId = 4 AND p.DictKeyDetal = e.PositionId
   LEFT JOIN jop_apl_rap_group g ON g.UserSign = UserSign AND g.EmplOrProj = 'E' AND g.KeyId = e.EmplNum
-WHERE e.EmplNum > 0 AND rap_fn_see(UserSign, e.EmplNum) AND (CheckOnOnly <> 'Y' OR g.KeyId IS NOT NULL)
+WHERE e.EmplNum > 0 AND jop_apl_fn_empl_visable(UserSign, e.EmplNum) AND (CheckOnOnly <> 'Y' OR g.KeyId IS NOT NULL)
   AND (KeySearch IS NULL OR OrderCol > 4 OR ELT(OrderCol, e.EmplId, e.SurName, e.FirstName, s.DictData)
        LIKE CONCAT(IF(SerchAll = 'Y', '%', ''), KeySearch, '%'))
-  AND (rap_fn_date(WorkStart) IS NULL OR e.WorkStart >= rap_fn_date(WorkStart)) AND (rap_fn_date(WorkStop) IS NULL OR e.WorkStop <= rap_fn_date(WorkStop))
+  AND (jop_apl_fn_empl_date(WorkStart) IS NULL OR e.WorkStart >= jop_apl_fn_empl_date(WorkStart)) AND (jop_apl_fn_empl_date(WorkStop) IS NULL OR e.WorkStop <= jop_apl_fn_empl_date(WorkStop))
   AND (e.StatusId = StatusId OR StatusId <= 0) AND (e.GroupId = GroupId OR GroupId <= 0) AND (e.SectionId = SectionId OR SectionId <= 0)
   AND (e.PositionId = PositionId OR PositionId <= 0) AND (e.MasterEmplNum = MasterEmplNum OR MasterEmplNum <= 0) AND (e.WorkTimeId = WorkTimeId OR WorkTimeId <= 0)
 ORDER BY ELT(LEAST(GREATEST(OrderCol, 1), 5), e.EmplId, e.SurName, e.FirstName, s.DictData, p.DictData), e.EmplId$$
@@ -194,7 +185,7 @@ FROM jop_apl_opro o LEFT JOIN jop_apl_dict_detal s ON s.DictId = 9 AND s.DictKey
   LEFT JOIN jop_apl_rap_group g ON g.UserSign = UserSign AND g.EmplOrProj = 'P' AND g.KeyId = o.ProjEntry
 WHERE (CheckOnOnly <> 'Y' OR g.KeyId IS NOT NULL)
   AND (KeySerch IS NULL OR KolSerch > 2 OR ELT(GREATEST(KolSerch, 1), o.ProjCode, o.ProjName) LIKE CONCAT(IF(SerchAll = 'Y', '%', ''), KeySerch, '%'))
-  AND (rap_fn_date(StartDate) IS NULL OR o.ProjStart >= rap_fn_date(StartDate)) AND (rap_fn_date(StopDate) IS NULL OR o.ProjStop <= rap_fn_date(StopDate))
+  AND (jop_apl_fn_empl_date(StartDate) IS NULL OR o.ProjStart >= jop_apl_fn_empl_date(StartDate)) AND (jop_apl_fn_empl_date(StopDate) IS NULL OR o.ProjStop <= jop_apl_fn_empl_date(StopDate))
   AND (o.StatusId = StatusId OR StatusId <= 0) AND (o.TradeId = TradeId OR TradeId <= 0)
 ORDER BY ELT(LEAST(GREATEST(KolSerch, 1), 5), o.ProjCode, o.ProjName, s.DictData, o.ProjStart, o.ProjStop), o.ProjCode$$
 CREATE PROCEDURE jop_apl_AkceptProjectTimeGroup(GroupCheck nvarchar(4000), EmplOrProj char(1), UserSign int, OUT ErrDesc nvarchar(255))
@@ -225,7 +216,7 @@ BEGIN
   FROM jop_apl_work_plan w LEFT JOIN jop_apl_opro p ON p.ProjEntry = w.ProjEntry
     LEFT JOIN jop_apl_dict_detal d ON d.DictId = 11 AND d.DictKeyDetal = IF(FormType = 'WorkTime', w.WorkDayIdAkcp, w.WorkDayId)
   WHERE w.EmplNum = EmplNum AND YEAR(w.DayDate) = Year AND MONTH(w.DayDate) = Month;
-  UPDATE rpt_o_nag_WorkTimeMonth n SET n.UserSign = UserSign, n.EmplNum = EmplNum, n.EmplName = rap_fn_name(EmplNum), n.Year = Year, n.Month = Month,
+  UPDATE rpt_o_nag_WorkTimeMonth n SET n.UserSign = UserSign, n.EmplNum = EmplNum, n.EmplName = jop_apl_fn_empl_name(EmplNum), n.Year = Year, n.Month = Month,
     n.FormType = FormType, n.HoursPlan = (SELECT COALESCE(SUM(WorkTimePlan), 0) FROM jop_apl_work_plan w WHERE w.EmplNum = EmplNum AND YEAR(w.DayDate) = Year AND MONTH(w.DayDate) = Month),
     n.HoursWork = (SELECT COALESCE(SUM(WorkTimeAkcp), 0) FROM jop_apl_work_plan w WHERE w.EmplNum = EmplNum AND YEAR(w.DayDate) = Year AND MONTH(w.DayDate) = Month);
   SELECT 0 AS Err;
@@ -233,14 +224,14 @@ END$$
 CREATE PROCEDURE rpt_o_proc_RapWorkTimeMonth(Year int, EmplNum int, NoAkcept nvarchar(1), UserSign int)
 BEGIN
   CALL rap_fill_work_plan_month(Year, EmplNum, NoAkcept, UserSign);
-  UPDATE rpt_o_nag_RapWorkTimeMonth n SET n.UserSign = UserSign, n.Year = Year, n.EmplNum = EmplNum, n.EmplName = rap_fn_name(EmplNum), n.NoAkcept = NoAkcept;
+  UPDATE rpt_o_nag_RapWorkTimeMonth n SET n.UserSign = UserSign, n.Year = Year, n.EmplNum = EmplNum, n.EmplName = jop_apl_fn_empl_name(EmplNum), n.NoAkcept = NoAkcept;
   SELECT 0 AS Err;
 END$$
 CREATE PROCEDURE rpt_o_proc_RapWorkTime(EmplNum int, DateFrom nvarchar(30), DateTo nvarchar(30), UserSign int)
 BEGIN
   CALL rap_fill_work_time(EmplNum, DateFrom, DateTo, UserSign);
-  UPDATE rpt_o_nag_RapWorkTime n SET n.UserSign = UserSign, n.EmplNum = EmplNum, n.EmplName = rap_fn_name(EmplNum),
-    n.DateFrom = COALESCE(rap_fn_date(DateFrom), ''), n.DateTo = COALESCE(rap_fn_date(DateTo), ''),
+  UPDATE rpt_o_nag_RapWorkTime n SET n.UserSign = UserSign, n.EmplNum = EmplNum, n.EmplName = jop_apl_fn_empl_name(EmplNum),
+    n.DateFrom = COALESCE(jop_apl_fn_empl_date(DateFrom), ''), n.DateTo = COALESCE(jop_apl_fn_empl_date(DateTo), ''),
     n.HoursPlan = (SELECT COALESCE(SUM(HoursPlan), 0) FROM rpt_o_lin_RapWorkTime l WHERE l.UserSign = UserSign),
     n.HoursWork = (SELECT COALESCE(SUM(HoursWork), 0) FROM rpt_o_lin_RapWorkTime l WHERE l.UserSign = UserSign);
   SELECT 0 AS Err;
@@ -248,7 +239,7 @@ END$$
 CREATE PROCEDURE rpt_o_proc_RapWorkTimeNoAkcept(EmplNum int, Day int, UserSign int)
 BEGIN
   CALL rap_fill_no_akcept(EmplNum, Day, UserSign);
-  UPDATE rpt_o_nag_RapWorkTimeNoAkcept n SET n.UserSign = UserSign, n.EmplNum = EmplNum, n.EmplName = rap_fn_name(EmplNum), n.Day = Day;
+  UPDATE rpt_o_nag_RapWorkTimeNoAkcept n SET n.UserSign = UserSign, n.EmplNum = EmplNum, n.EmplName = jop_apl_fn_empl_name(EmplNum), n.Day = Day;
   SELECT 0 AS Err;
 END$$
 CREATE PROCEDURE rpt_o_proc_RapProjectTime(UserSign int, HostName nvarchar(128), RapTimeId int)

@@ -2,26 +2,13 @@
 SET NAMES utf8mb4 COLLATE utf8mb4_polish_ci;
 DELIMITER $$
 
-CREATE FUNCTION jop_apl_work_date(p varchar(30)) RETURNS date DETERMINISTIC
-BEGIN
-  IF p IS NULL OR TRIM(p) IN ('', 'NULL') THEN RETURN NULL; END IF;
-  RETURN COALESCE(STR_TO_DATE(LEFT(TRIM(p), 10), '%Y-%m-%d'), STR_TO_DATE(LEFT(TRIM(p), 10), '%d.%m.%Y'),
-                  STR_TO_DATE(SUBSTRING_INDEX(TRIM(p), ' ', 1), '%m/%d/%Y'));
-END$$
-
 CREATE FUNCTION jop_apl_work_dayname(d date) RETURNS varchar(15) DETERMINISTIC
   RETURN ELT(WEEKDAY(d) + 1, 'Poniedziałek', 'Wtorek', 'Środa', 'Czwartek', 'Piątek', 'Sobota', 'Niedziela')$$
 
 CREATE FUNCTION jop_apl_work_monthname(m int) RETURNS varchar(15) DETERMINISTIC
   RETURN ELT(m, 'Styczeń', 'Luty', 'Marzec', 'Kwiecień', 'Maj', 'Czerwiec', 'Lipiec', 'Sierpień', 'Wrzesień', 'Październik', 'Listopad', 'Grudzień')$$
 
-CREATE FUNCTION jop_apl_work_emplname(p int) RETURNS varchar(70) READS SQL DATA
-  RETURN COALESCE((SELECT CONCAT(SurName, ' ', FirstName) FROM jop_apl_empl WHERE EmplNum = p), '')$$
 
-CREATE FUNCTION jop_apl_work_empl_see(pUser int, pEmpl int) RETURNS int READS SQL DATA
-  RETURN pUser = 0 OR pUser = pEmpl OR EXISTS (SELECT 1 FROM jop_apl_empl u WHERE u.EmplNum = pUser
-    AND (u.RightsId = 3 OR u.SuperEmpl = 'Y' OR (u.RightsId = 2 AND EXISTS
-      (SELECT 1 FROM jop_apl_empl e WHERE e.EmplNum = pEmpl AND e.MasterEmplNum = pUser))))$$
 
 CREATE FUNCTION jop_apl_work_closed(pEmpl int, d date) RETURNS char(1) READS SQL DATA
   RETURN IF(EXISTS (SELECT 1 FROM jop_apl_work_card_month WHERE EmplNum = pEmpl AND Year = YEAR(d) AND Month = MONTH(d) AND Akcept = 'Y'), 'Y', 'N')$$
@@ -124,7 +111,7 @@ END$$
 
 CREATE PROCEDURE jop_apl_cale_save_day(DayDate varchar(30), UserSign int, CalendarDayId int, Description varchar(60), OUT ErrDesc varchar(255))
 BEGIN
-  DECLARE d date DEFAULT jop_apl_work_date(DayDate);
+  DECLARE d date DEFAULT jop_apl_fn_empl_date(DayDate);
   SET ErrDesc = '', @RETURN_VALUE = -1;
   IF NOT EXISTS (SELECT 1 FROM jop_apl_cale c WHERE c.DayDate = d) THEN SET ErrDesc = 'Brak wskazanego dnia w kalendarzu';
   ELSEIF d < CURDATE() THEN SET ErrDesc = 'Pozycja wybrana do edycji jest dniem przeszłym - brak możliwości edycji';
@@ -159,7 +146,7 @@ CREATE PROCEDURE jop_apl_grd_calendar(Year int, Month int)
 
 CREATE PROCEDURE jop_apl_get_calendar_data(DayData varchar(30), UserSign int)
 BEGIN
-  DECLARE d date DEFAULT jop_apl_work_date(DayData);
+  DECLARE d date DEFAULT jop_apl_fn_empl_date(DayData);
   IF EXISTS (SELECT 1 FROM jop_apl_cale WHERE DayDate = d) THEN
     SELECT 0 AS Err, '' AS ErrDesc, jop_apl_work_dayname(DayDate) AS DayWeekStr, HoliDay,
       IF(DayDate < CURDATE(), 'C', 'O') AS StatusDay, COALESCE(Description, '') AS Description FROM jop_apl_cale WHERE DayDate = d;
@@ -178,13 +165,13 @@ BEGIN
   ELSE
     SELECT -1 AS Id, '-Wybór-' AS Name UNION ALL
     (SELECT e.EmplNum, CONCAT(e.SurName, ' ', e.FirstName) FROM jop_apl_empl e
-      WHERE jop_apl_work_empl_see(UserSign, e.EmplNum) ORDER BY e.SurName, e.FirstName);
+      WHERE jop_apl_fn_empl_visable(UserSign, e.EmplNum) ORDER BY e.SurName, e.FirstName);
   END IF;
 END$$
 
 CREATE PROCEDURE jop_apl_GetEmplDataConfigWorkPlan(EmplNum int, Year int, Month int, DayDataFirst varchar(30), DayDataLast varchar(30), FormType varchar(30))
 BEGIN
-  DECLARE f date DEFAULT jop_apl_work_date(DayDataFirst); DECLARE l date DEFAULT jop_apl_work_date(DayDataLast);
+  DECLARE f date DEFAULT jop_apl_fn_empl_date(DayDataFirst); DECLARE l date DEFAULT jop_apl_fn_empl_date(DayDataLast);
   IF f IS NOT NULL AND l IS NOT NULL AND EmplNum > 0 THEN
     INSERT INTO jop_apl_work_plan_conf (EmplNum, FormType, DayFirst, DayLast) VALUES (EmplNum, FormType, f, l)
       ON DUPLICATE KEY UPDATE DayFirst = f, DayLast = l;
@@ -254,7 +241,7 @@ BEGIN
   ELSE
     SELECT DATE_FORMAT(LAST_DAY(m1) + INTERVAL 5 DAY, '%Y-%m-%d') AS `Termin akceptacji Kp/Gp;Deadline:130:0:S`,
       IF(vAkc = 'Y', 'Zatwierdzona', 'Niezatwierdzona') AS `Status;Akcept:100:0:S`,
-      COALESCE((SELECT CONCAT(DATE_FORMAT(k.DateAkcept, '%Y-%m-%d'), ' ', jop_apl_work_emplname(k.UserSign)) FROM jop_apl_work_card_month k
+      COALESCE((SELECT CONCAT(DATE_FORMAT(k.DateAkcept, '%Y-%m-%d'), ' ', jop_apl_fn_empl_name(k.UserSign)) FROM jop_apl_work_card_month k
         WHERE k.EmplNum = EmplNum AND k.Year = YEAR(m1) AND k.Month = MONTH(m1)), '') AS `Zatwierdził;AkceptBy:160:0:S`;
   END IF;
 END$$
@@ -281,16 +268,16 @@ CREATE PROCEDURE jop_apl_GetParamEmplWorkPlanDay(EmplNum int, DayDate varchar(30
 
 CREATE PROCEDURE jop_apl_GetDataWorkPlanDayNag(ProjEntry int, EmplNum int, DayDate varchar(30))
 BEGIN
-  DECLARE d date DEFAULT jop_apl_work_date(DayDate);
+  DECLARE d date DEFAULT jop_apl_fn_empl_date(DayDate);
   DECLARE vMaster int DEFAULT COALESCE((SELECT MasterEmplNum FROM jop_apl_empl e WHERE e.EmplNum = EmplNum), -1);
   SELECT COALESCE((SELECT ProjName FROM jop_apl_opro o WHERE o.ProjEntry = ProjEntry), '') AS ProjName,
-    jop_apl_work_emplname(EmplNum) AS EmplName, jop_apl_work_emplname(vMaster) AS EmplNameMaster, vMaster AS EmplNumMaster,
+    jop_apl_fn_empl_name(EmplNum) AS EmplName, jop_apl_fn_empl_name(vMaster) AS EmplNameMaster, vMaster AS EmplNumMaster,
     CONCAT_WS(' - ', jop_apl_work_dayname(d), (SELECT NULLIF(Description, jop_apl_work_dayname(d)) FROM jop_apl_cale c WHERE c.DayDate = d)) AS DayDateName;
 END$$
 
 CREATE PROCEDURE jop_apl_GetDataWorkPlanDay(ProjEntry int, EmplNum int, DayDate varchar(30))
 BEGIN
-  DECLARE d date DEFAULT jop_apl_work_date(DayDate);
+  DECLARE d date DEFAULT jop_apl_fn_empl_date(DayDate);
   DECLARE w1 date DEFAULT d - INTERVAL WEEKDAY(d) DAY; DECLARE m1 date DEFAULT d - INTERVAL DAY(d) - 1 DAY;
   IF d IS NULL OR NOT EXISTS (SELECT 1 FROM jop_apl_empl e WHERE e.EmplNum = EmplNum) THEN
     SELECT 1 AS ErrNum, 'Brak danych dnia pracy' AS ErrDesc;
@@ -325,7 +312,7 @@ CREATE PROCEDURE jop_apl_SaveDataWorkPlanDay(FormType varchar(30), ProjEntry int
   StatusDay char(1), MonthOrWeek char(1), WorkTimeCalcDay char(1),
   OUT ErrDesc varchar(255), OUT CelValue varchar(255), OUT CelBitmap varchar(255), OUT SumCelValue double)
 BEGIN
-  DECLARE d date DEFAULT jop_apl_work_date(DayDate);
+  DECLARE d date DEFAULT jop_apl_fn_empl_date(DayDate);
   DECLARE vPlan double; DECLARE vPlanId int; DECLARE vAkcp, vTimeBlock, vIdBlock char(1);
   SET ErrDesc = '', CelValue = '', CelBitmap = '', SumCelValue = 0, @RETURN_VALUE = -1;
   SELECT p.WorkTimePlan, p.WorkDayId, p.WorkDayAkcp, p.WorkTimeBlock, p.WorkIdBlock INTO vPlan, vPlanId, vAkcp, vTimeBlock, vIdBlock
@@ -376,7 +363,7 @@ END$$
 CREATE PROCEDURE jop_apl_grd_work_plan_day_arch(ProjEntry int, EmplNum int, DayDate int, FormType int, UserSign int)
   SELECT DATE_FORMAT(a.DateMod, '%Y-%m-%d %H:%i:%s') AS `Data zmiany;DateMod:130:0:S`, CAST(a.WorkHour AS char) AS `Godziny;WorkHour:60:1:S`,
     COALESCE(d.DictData, '') AS `Status dnia;WorkDayName:150:0:S`, COALESCE(a.Note, '') AS `Uwagi;Note:220:0:S`,
-    jop_apl_work_emplname(a.UserSign) AS `Zmienił;UserName:160:0:S`, a.ArchId AS `Id;ArchId:0:0:K`
+    jop_apl_fn_empl_name(a.UserSign) AS `Zmienił;UserName:160:0:S`, a.ArchId AS `Id;ArchId:0:0:K`
   FROM jop_apl_work_plan_arch a LEFT JOIN jop_apl_dict_detal d ON d.DictId = 11 AND d.DictKeyDetal = a.WorkDayId
   WHERE a.ProjEntry = ProjEntry AND a.EmplNum = EmplNum AND a.DayDate = STR_TO_DATE(CAST(DayDate AS char), '%Y%m%d')
     AND a.FormType = IF(FormType = 1, 'WorkTime', 'WorkPlan')
