@@ -47,31 +47,49 @@ public class EmployeeTests
     }
 
     [Fact]
-    public void Job5_EmployeeIsAddedReadEditedFoundAndBrowsed()
+    public void Job5_CardAddsReadsEditsFindsAndBrowsesAnEmployee()
     {
         TestApp.LoginAs(1);
-        string proposed = TestApp.Ui(() => { string e = ""; return new clsEmployee(null).GetNewEmplIdCodeToAdd(ref e); });
-        var add = AddEmployee("Anna", "Nowakowska", "85010112345", 3, "anowak");
-        Assert.True((bool)add["result"], (string)add["strErrDesc"]);
-        string id = (string)add["strEmplIdNew"];
-        int num = (int)add["intEmplNumNew"];
-        Assert.Equal(proposed, id);
-
-        var data = Empl("GetEmplGlobalData", "intEmplNum", num);
-        Assert.Equal("Nowakowska", data["strSurName"]);
-        Assert.Equal("85010112345", data["strPersonalNum"]);
-        Assert.Equal(3, data["intGroupId"]);
-        Assert.Equal("anowak", data["strLoginStr"]);
-        var work = Empl("GetEmplGlobalDataWork", "intEmplNum", num);
-        Assert.Equal(7, work["intWorkTimePlanDay"]);
-        Assert.Equal("Y", work["strBlockSunDay"]);
-
-        var upd = Empl("SaveEmplData", "strOperaiotn", "U", "strEmplId", id, "intEmplNum", num, "intUserSign", 1, "strFirstName", "Anna",
-            "strSurName", "Nowakowska-Kos", "intGroupId", 3, "strLoginEmpl", "Y", "strSuperEmpl", "N", "strLoginHost", "N", "intRightsId", 2);
-        Assert.True((bool)upd["result"], (string)upd["strErrDesc"]);
-        Assert.Equal(num, upd["intEmplNumNew"]);
-        Assert.Equal("Nowakowska-Kos", Empl("GetEmplGlobalData", "intEmplNum", num)["strSurName"]);
-
+        AddEmployee("Beata", "Druga", "", 3, "bdruga");   // with one employee to show, Load would jump to it
+        // Mono's image loader takes the card's path with '\' as it is: the blank picture is put under that name
+        string pic = clsPublicVariables.gstrApplicationPatch + @"\AtachmentEmpl\EmplPicEmpty.bmp";
+        System.Diagnostics.Process.Start("cp", "\"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AtachmentEmpl", "EmplPicEmpty.bmp") + "\" \"" + pic + "\"").WaitForExit();
+        var card = TestApp.Open<frmEmployee>("FormEmployeeOpen");
+        Func<string, string> text = name => C<Control>(card, name).Text;
+        Action<string> tool = item => Tool(card, "TolBtnEmpl_ItemClicked", item);
+        Action save = () => TestApp.Call(card, "btnSaveItem_Click", null, EventArgs.Empty);
+        string id = null; int errors = TestApp.Errors.Count;
+        TestApp.Ui(() =>
+        {
+            // Under Mono, focusing the zoom button validates the code box before the focus moves, and the lookup that
+            // runs focuses the button again without end; on Windows it shows again the employee just shown.
+            C<Control>(card, "btnPicEmplZoom").CausesValidation = false;
+            tool("TolBtnAdd");
+            Assert.Equal("&Dodaj", text("btnSaveItem"));
+            id = text("txtEmpId");
+            Action<string, string> set = (name, value) => C<Control>(card, name).Text = value;
+            set("txtFirstName", "Celina"); set("txtSurName", "Kartowa"); set("txtPersonalNum", "90020212345"); set("txtWorkTimePlanDay", "7");
+            C<ComboBox>(card, "dtcGroupId").SelectedValue = 3;
+            save();
+            Assert.Equal("Deklaracja nowego pracownika została zapisana", Status);
+            tool("TolBtnEdit");
+            Assert.Equal("&Zapisz", text("btnSaveItem"));
+            set("txtSurName", "Kartowa-Kos");
+            save();
+            Assert.Equal("Dane pracownika zostały zapisane", Status);
+            tool("TolBtnFirst");
+            Assert.Equal(new[] { "0001", "Systemu" }, new[] { text("txtEmpId"), text("txtSurName") });
+            tool("TolBtnLast");   // read back from the database
+            Assert.Equal(new[] { id, "Celina", "Kartowa-Kos", "90020212345", "7" },
+                new[] { "txtEmpId", "txtFirstName", "txtSurName", "txtPersonalNum", "txtWorkTimePlanDay" }.Select(text));
+            Assert.Equal(3, Convert.ToInt32(C<ComboBox>(card, "dtcGroupId").SelectedValue));
+            tool("TolBtnNext");
+            Assert.Equal("Ostatni pracownik na liście", Status);
+            Assert.Equal(id, text("txtEmpId"));
+            tool("TolBtnBack");
+            Assert.NotEqual(id, text("txtEmpId"));
+        });
+        Assert.Equal(errors, TestApp.Errors.Count);
         // the search dialog returns the code of the employee found by the key typed
         var box = new TextBox();
         TestApp.Ui(() =>
@@ -80,23 +98,13 @@ public class EmployeeTests
             dialog.SetObjectItemsForm(box);
             dialog.SetObjectMainForm(TestApp.Main, C<MenuStrip>(TestApp.Main, "mnuMain"), C<FlowLayoutPanel>(TestApp.Main, "PanelMenu"));
             dialog.Show();
-            C<TextBox>(dialog, "txtKeySerch").Text = "Nowakowska-K";
+            C<TextBox>(dialog, "txtKeySerch").Text = "Kartowa-K";
             var list = C<ListView>(dialog, "lstEmplSerch");
             Assert.Single(list.Items);
             list.Items[0].Selected = true;
             TestApp.Call(dialog, "btnAkcept_Click", null, EventArgs.Empty);
         });
         Assert.Equal(id, box.Text);
-
-        // navigation: back from the new employee and next again; past the last one the procedure says so
-        var back = Empl("GetSerchEmpl", "strEmplId", id, "strSerchStat", "B", "intUserSign", 1, "blnShowMsg", false);
-        Assert.NotEqual(id, back["strEmplIdOut"]);
-        Assert.Equal(id, Empl("GetSerchEmpl", "strEmplId", back["strEmplIdOut"], "strSerchStat", "N", "intUserSign", 1, "blnShowMsg", false)["strEmplIdOut"]);
-        string last = (string)Empl("GetSerchEmpl", "strEmplId", id, "strSerchStat", "L", "intUserSign", 1, "blnShowMsg", false)["strEmplIdOut"];
-        var end = Empl("GetSerchEmpl", "strEmplId", last, "strSerchStat", "N", "intUserSign", 1, "blnShowMsg", false);
-        Assert.Equal(last, end["strEmplIdOut"]);
-        Assert.True((bool)end["blnShowMsg"]);
-        Assert.Equal("Ostatni pracownik na liście", end["strErrDesc"]);
     }
 
     [Fact]
