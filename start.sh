@@ -19,4 +19,5 @@ if [ ! -f "$OUT/ConnectionDalneZa.ini" ]; then
       "UserDB:" + enc("dalneza"), "PassDB:" + enc("dalneza"), "DataBase:" + enc("DalneZa") });')
 fi
 cd "$OUT"
-if [ -n "$DISPLAY" ]; then MONO_IOMAP=all exec mono DalneZa.exe; else MONO_IOMAP=all exec xvfb-run -a mono DalneZa.exe; fi
+export LANG=pl_PL.UTF-8 MONO_IOMAP=all   # the program runs in its own culture (Polish)
+if [ -n "$DISPLAY" ]; then exec mono DalneZa.exe; else exec xvfb-run -a mono DalneZa.exe; fi
