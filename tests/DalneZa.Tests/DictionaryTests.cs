@@ -10,8 +10,7 @@ public class DictionaryTests
 
     private static void Press(Form form, string button)
     {
-        var strip = Control<ToolStrip>(form, "toolStripMenu");
-        TestApp.Call(form, "toolStripMenu_ItemClicked", strip, new ToolStripItemClickedEventArgs(strip.Items[button]));
+        TestApp.Click(Control<ToolStrip>(form, "toolStripMenu").Items[button]);
     }
 
     private static string[] Column(ListView list, int col)
@@ -28,6 +27,18 @@ public class DictionaryTests
         {
             var okna = (ToolStripMenuItem)Control<MenuStrip>(main, "mnuMain").Items["mnuMainWindow"];
             Assert.True(okna.DropDownItems.ContainsKey("mnuMainWin_Dictionary"));
+            // the toolbar draws its buttons: their text shows over the strip's background
+            var strip = Control<ToolStrip>(form, "toolStripMenu");
+            using (var image = new System.Drawing.Bitmap(strip.Width, strip.Height))
+            {
+                strip.DrawToBitmap(image, new System.Drawing.Rectangle(System.Drawing.Point.Empty, strip.Size));
+                foreach (string button in new[] { "TolBtnExit", "TolBtnAdd", "TolBtnEdit" })
+                {
+                    var place = strip.Items[button].Bounds;
+                    Assert.Contains(Enumerable.Range(place.Left, place.Width), x => Enumerable.Range(place.Top, place.Height)
+                        .Any(y => image.GetPixel(x, y).ToArgb() != strip.BackColor.ToArgb()));
+                }
+            }
             var list = Control<ListView>(form, "lstDictionary");
             var text = Control<TextBox>(form, "txtDictData");
             var status = Control<ToolStripStatusLabel>(main, "toolStripStatusErrDesc");

@@ -226,6 +226,15 @@ public static class TestApp
         throw new MissingFieldException(name);
     }
 
+    /// <summary>Clicks a toolbar item where its strip shows it: the mouse moves onto it, is pressed and let go.</summary>
+    public static void Click(ToolStripItem item)
+    {
+        int x = item.Bounds.X + item.Bounds.Width / 2, y = item.Bounds.Y + item.Bounds.Height / 2;
+        Call(item.Owner, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+        Call(item.Owner, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+        Call(item.Owner, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+    }
+
     /// <summary>Opens a child window through the main window's own opening method and returns it.</summary>
     public static T Open<T>(string openMethod) where T : Form
     {
