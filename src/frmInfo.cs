@@ -548,10 +548,9 @@ namespace DalneZa
                 string strCompanyLicTradNumT = "Nip:" + strCompanyLicTradNum;
                 string strCompanyEmailT = "E-mail:" + strCompanyEmail;
                 string strCompanyPhoneT = "Telefon:" + strCompanyPhone;
-                // An empty host name makes Dns.GetHostEntry return the entry for the local
-                // machine. Its name forms the key file name, and all its addresses are listed in
-                // the file.
-                IPHostEntry IPHost = Dns.GetHostEntry(strComputerName);
+                // The entry for the local machine: its name forms the key file name, and all its
+                // addresses are listed in the file.
+                IPHostEntry IPHost = Dns.GetHostEntry(Dns.GetHostName());
                 strComputerName = IPHost.HostName;
                 string strAppPath = System.Windows.Forms.Application.ExecutablePath; //ścieżka aplikacji
                 string strStartPath = System.Windows.Forms.Application.StartupPath; //ścieżka uruchomienia aplikacji

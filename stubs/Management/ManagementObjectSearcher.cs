@@ -1,9 +1,12 @@
 // Stand-in for System.Management (WMI), which Mono does not implement. Only the Win32_BIOS query the
-// program makes is served, from this machine's firmware data (Linux /sys/class/dmi/id); a value the
-// machine does not give makes GetPropertyValue throw, as a missing WMI property does.
+// program makes is served, from this machine's own data: its firmware data (Linux /sys/class/dmi/id),
+// or on a machine without it (an Arm virtual machine) what it does give: the device tree's model and
+// compatible strings and /etc/machine-id. A value the machine does not give makes GetPropertyValue
+// throw, as a missing WMI property does.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace System.Management
 {
@@ -20,25 +23,29 @@ namespace System.Management
         {
             if (queryString.IndexOf("Win32_BIOS", StringComparison.OrdinalIgnoreCase) < 0)
                 throw new NotSupportedException(queryString);
-            yield return new ManagementObject(new Dictionary<string, string>
+            yield return new ManagementObject(new Dictionary<string, string[]>
             {
-                { "SerialNumber", "product_serial" }, { "Manufacturer", "bios_vendor" }, { "Caption", "bios_version" }
+                { "SerialNumber", new[] { "/sys/class/dmi/id/product_serial", "/etc/machine-id" } },
+                { "Manufacturer", new[] { "/sys/class/dmi/id/bios_vendor", "/proc/device-tree/compatible" } },
+                { "Caption", new[] { "/sys/class/dmi/id/bios_version", "/proc/device-tree/model", "/proc/device-tree/compatible" } }
             });
         }
     }
 
     public class ManagementObject
     {
-        private readonly Dictionary<string, string> dmiFiles;
+        private readonly Dictionary<string, string[]> sourceFiles;
 
-        public ManagementObject(Dictionary<string, string> dmiFiles)
+        public ManagementObject(Dictionary<string, string[]> sourceFiles)
         {
-            this.dmiFiles = dmiFiles;
+            this.sourceFiles = sourceFiles;
         }
 
+        /// <summary>The first of the property's files that the machine has; device tree strings are NUL-separated.</summary>
         public object GetPropertyValue(string propertyName)
         {
-            return File.ReadAllText(Path.Combine("/sys/class/dmi/id", dmiFiles[propertyName])).Trim();
+            string file = sourceFiles[propertyName].First(File.Exists);
+            return File.ReadAllText(file).Replace('\0', ' ').Trim();
         }
     }
 }

@@ -115,7 +115,7 @@ public class StartTests
     [Fact]
     public void Job3_InfoWindowSavesTheLicenceRequestKey()
     {
-        string keyFile = null;
+        string keyFile = null, hardware = null;
         TestApp.Messages.Clear();
         TestApp.ModalHandlers.Add(f =>
         {
@@ -128,6 +128,7 @@ public class StartTests
             Control<CheckBox>(f, "chkSaveOnDisc").Checked = true;
             TestApp.Call(f, "btnGenerateKey_Click", null, EventArgs.Empty);
             keyFile = Control<TextBox>(f, "txtHardwareKey").Text;
+            hardware = (string)TestApp.Call(f, "GetHardwareKey");
             f.Close();
             return true;
         });
@@ -138,7 +139,11 @@ public class StartTests
         }
         finally { TestApp.ModalHandlers.Clear(); }
         Assert.Equal(new[] { "Brak podanej nazwy firmy", "Klucz licencji został wygenerowany i zapisany na dysku" }, TestApp.Messages);
-        string[] lines = File.ReadAllLines(Directory.GetFiles(TestApp.Ui(() => Application.StartupPath), "LicKey_*.txt").Single());
+        // the key is made from this machine's data and the file is named after this computer
+        Assert.DoesNotContain("ERROR", hardware);
+        string computer = System.Net.Dns.GetHostName();
+        string[] lines = File.ReadAllLines(Path.Combine(TestApp.Ui(() => Application.StartupPath), "LicKey_" + computer + ".txt"));
+        Assert.Contains("Komputer:" + computer, lines);
         Assert.Contains("Nazwa Firmy:Firma Sp. z o.o.", lines);
         Assert.Contains("Nip:123-456-78-90", lines);
         Assert.Equal("Klucz:" + keyFile, lines.Last());
@@ -186,7 +191,7 @@ public class StartTests
         Assert.Equal(new[] { "Klucz licencji został wygenerowany i wysłany" }, TestApp.Messages);
         string mail = smtp.StandardOutput.ReadToEnd();
         Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("Licencja DalneZa")), mail);
-        Assert.Contains("FileName=\"LicKey_", mail);
+        Assert.Contains("FileName=\"LicKey_" + System.Net.Dns.GetHostName() + ".txt\"", mail);
     }
 
     [Fact]
