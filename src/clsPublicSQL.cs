@@ -940,7 +940,7 @@ namespace DalneZa
                 {
                     if (cFile.FileExistFullName(strFullFileName))
                     {
-                        inStart = strFullFileName.LastIndexOf("\\");
+                        inStart = strFullFileName.LastIndexOfAny(new[] { '\\', '/' });
 
                         if (inStart > 0)
                         {

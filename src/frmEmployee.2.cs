@@ -526,6 +526,7 @@ namespace DalneZa
                     this.txtEmail1.Text = strContEmail1;
                     this.txtEmail2.Text = strContEmail2;
                     this.txtWeb.Text = strContWeb;
+                    strContNote = cEmployee.GetDataSimpleEmpl(strEmplId, "NoteContact");
                     this.txtNoteContact.Text = strContNote;
                     this.dtcRightsId.SelectedValue = intRightsId;
                     this.chkLogActive.Checked = cSQL.TBool(strLogActive);
@@ -708,7 +709,7 @@ namespace DalneZa
                     {
                         if (cFile.CopyFile(strPatchOrg, mstrDesctPatch, strFileNameOrg, true))
                         {
-                            strPicFile = mstrDesctPatch + "\\" + strFileNameOrg;
+                            strPicFile = System.IO.Path.Combine(mstrDesctPatch, strFileNameOrg);
                         }
                     }
                     else

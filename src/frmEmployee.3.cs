@@ -147,10 +147,10 @@ namespace DalneZa
 
             if (strPatch != "")
                 {
-                // The folder and name are split at the last backslash. A name with no dot makes
+                // The folder and name are split at the last backslash or slash. A name with no dot makes
                 // LastIndexOf return -1, so the whole name is used as the extension and the file
                 // is rejected.
-                int intLocLast= strPatch.LastIndexOf(@"\");
+                int intLocLast= strPatch.LastIndexOfAny(new[] { '\\', '/' });
                 string strPathFile=strPatch.Substring(0,intLocLast);
                 string strNameFile =strPatch.Substring(intLocLast+1,strPatch.Length-intLocLast-1);
                 string strExtFile=strNameFile.Substring(strNameFile.LastIndexOf(@".")+1,strNameFile.Length-strNameFile.LastIndexOf(@".")-1);
@@ -281,14 +281,16 @@ namespace DalneZa
             {
             // The lookup runs only outside Add mode, so typing a new employee code never loads or
             // overwrites an existing record.
-            if (mstrStatusForm != "Add")
+            if (mstrStatusForm != "Add" && !mblnValidating)
                 {
                 string strEmplId = txtEmpId.Text;         //odczytanie indexu  aktualnej pozycji all tree
                 // Pads the typed code on the left with zeros and keeps the last four characters,
                 // so "7" becomes "0007" and "12345" becomes "2345". The length check keeps an
                 // empty field from turning into "000" and starting a lookup.
                 if (strEmplId.Length > 0) { strEmplId = cSQL.Right("000" + strEmplId, 4); }
+                mblnValidating = true;
                 if (strEmplId.Length > 0) { ShowEmpl(strEmplId); }
+                mblnValidating = false;
                 }
 
             }
@@ -464,9 +466,11 @@ namespace DalneZa
             {
                 string strPassword = txtPassword.Text.Trim();
                 string  strPasswordVer = txtPasswordVer.Text.Trim();
-                    if (strPasswordVer != strPassword)
+                    if (strPasswordVer != strPassword && !mblnValidating)
                         {
+                        mblnValidating = true;
                         txtPasswordVer.Select();
+                        mblnValidating = false;
                         txtPasswordVer.Text="";
                         ofrmMain.ShowMessage("Błąd weryfikacji hasła",false,3);
                         }
@@ -558,10 +562,12 @@ namespace DalneZa
             {
 
             string  strReturn = "";
-            if (cSQL.ValidateSimpleNumber(txtWorkTimePlanDay, ref strReturn) == false)
+            if (!mblnValidating && cSQL.ValidateSimpleNumber(txtWorkTimePlanDay, ref strReturn) == false)
                 {
                 ofrmMain.ShowMessage (strReturn, false,3);
+                mblnValidating = true;
                 txtWorkTimePlanDay.Select();
+                mblnValidating = false;
                 }
 
             }
@@ -569,10 +575,12 @@ namespace DalneZa
         private void txtWorkTimeCalcDay_Validated(object sender, System.EventArgs e)
             {
             string  strReturn = "";
-            if (cSQL.ValidateSimpleNumber(txtWorkTimeCalcDay , ref strReturn) == false)
+            if (!mblnValidating && cSQL.ValidateSimpleNumber(txtWorkTimeCalcDay , ref strReturn) == false)
                 {
                 ofrmMain.ShowMessage (strReturn, false,3);
+                mblnValidating = true;
                 txtWorkTimeCalcDay.Select();
+                mblnValidating = false;
                 }
 
             }
@@ -580,10 +588,12 @@ namespace DalneZa
         private void txtExtraHaurOver_Validated(object sender, System.EventArgs e)
             {
             string  strReturn = "";
-            if (cSQL.ValidateSimpleNumber(txtExtraHaurOver , ref strReturn) == false)
+            if (!mblnValidating && cSQL.ValidateSimpleNumber(txtExtraHaurOver , ref strReturn) == false)
                 {
                 ofrmMain.ShowMessage (strReturn, false,3);
+                mblnValidating = true;
                 txtExtraHaurOver.Select();
+                mblnValidating = false;
                 }
 
             }
@@ -591,10 +601,12 @@ namespace DalneZa
         private void txtWorkTimePlanMonth_Validated(object sender, System.EventArgs e)
             {
             string  strReturn = "";
-            if (cSQL.ValidateSimpleNumber(txtWorkTimePlanMonth ,ref strReturn) == false)
+            if (!mblnValidating && cSQL.ValidateSimpleNumber(txtWorkTimePlanMonth ,ref strReturn) == false)
                 {
                 ofrmMain.ShowMessage (strReturn, false , 3);
+                mblnValidating = true;
                 txtWorkTimePlanMonth.Select();
+                mblnValidating = false;
                 }
 
             }

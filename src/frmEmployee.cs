@@ -26,6 +26,9 @@ namespace DalneZa
         int mintEmpNumSelect = -1;
         private bool mblnExistsForm = false;
         private bool mblnFormLoad = false;
+        // Set while a box's Validated handler moves the focus: Mono validates again on that move,
+        // Windows does not validate while a validation runs.
+        private bool mblnValidating = false;
         private static clsEmployee cEmployee;
         private clsPublicSQL cSQL;
         private clsFormObjectFillFunction cFillFun;
@@ -325,10 +328,10 @@ namespace DalneZa
             // Attachments and the empty-picture bitmap are read from the AtachmentEmpl folder
             // under the application path; picEmpl.Load throws if EmplPicEmpty.bmp is missing
             // there.
-            mstrDesctPatch = clsPublicVariables.gstrApplicationPatch + @"\AtachmentEmpl";
+            mstrDesctPatch = System.IO.Path.Combine(clsPublicVariables.gstrApplicationPatch, "AtachmentEmpl");
             mstrAppPatchFileLocal = @"C:\Temp";
             mblnFormLoad = true;
-            mstrPicItemDefault = mstrDesctPatch + @"\EmplPicEmpty.bmp";
+            mstrPicItemDefault = System.IO.Path.Combine(mstrDesctPatch, "EmplPicEmpty.bmp");
             picEmpl.Load(mstrPicItemDefault);
             //-- Definicja zmiennych dla modułu
 

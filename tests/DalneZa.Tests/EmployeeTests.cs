@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DalneZa;
@@ -46,65 +47,190 @@ public class EmployeeTests
         return r;
     }
 
-    [Fact]
-    public void Job5_CardAddsReadsEditsFindsAndBrowsesAnEmployee()
+    /// <summary>Opens the card from the main window's Pracownicy as the user does.</summary>
+    private static frmEmployee OpenCard(frmMain main)
     {
-        TestApp.LoginAs(1);
-        AddEmployee("Beata", "Druga", "", 3, "bdruga");   // with one employee to show, Load would jump to it
-        // Mono's image loader takes the card's path with '\' as it is: the blank picture is put under that name
-        string pic = clsPublicVariables.gstrApplicationPatch + @"\AtachmentEmpl\EmplPicEmpty.bmp";
-        System.Diagnostics.Process.Start("cp", "\"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AtachmentEmpl", "EmplPicEmpty.bmp") + "\" \"" + pic + "\"").WaitForExit();
-        var card = TestApp.Open<frmEmployee>("FormEmployeeOpen");
+        return TestApp.Ui(() =>
+        {
+            TestApp.Call(main, "mnuMainEmployee_Click", null, EventArgs.Empty);
+            return main.MdiChildren.OfType<frmEmployee>().Last();
+        });
+    }
+
+    /// <summary>Closes the card with its toolbar's Wyjście; the program stays up.</summary>
+    private static void CloseCard(frmMain main, frmEmployee card)
+    {
+        TestApp.Ui(() => TestApp.Click(C<ToolStripItem>(card, "TolBtnExit")));
+        Assert.True(TestApp.Ui(() => card.IsDisposed && !main.IsDisposed && main.MdiChildren.Length == 0));
+    }
+
+    [Fact]
+    public void Job5_CardOpensOnTheOnlyEmployeeTheUserMaySee()
+    {
+        var add = AddEmployee("Jan", "Jedyny", "", 3, "jjedyny");
+        frmMain main = TestApp.LoginAs((int)add["intEmplNumNew"]);
+        int errors = TestApp.Errors.Count;
+        var card = OpenCard(main);
+        Assert.Equal(new[] { (string)add["strEmplIdNew"], "Jedyny" }, TestApp.Ui(() => new[] { C<Control>(card, "txtEmpId").Text, C<Control>(card, "txtSurName").Text }));
+        CloseCard(main, card);
+        Assert.Equal(errors, TestApp.Errors.Count);
+    }
+
+    [Fact]
+    public void Job5_CardShowsAddsEditsAnEmployeeWithPictureMoveAndExtraHours()
+    {
+        frmMain main = TestApp.LoginAs(1);
+        AddEmployee("Beata", "Druga", "", 3, "bdruga");
+        int manager = (int)AddEmployee("Marta", "Kierownik", "", 2, "mkier")["intEmplNumNew"];
+        string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dalneza-" + Guid.NewGuid().ToString("N") + ".bmp");
+        System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AtachmentEmpl", "EmplPicEmpty.bmp"), picture);
+        int errors = TestApp.Errors.Count;
+        var card = OpenCard(main);
         Func<string, string> text = name => C<Control>(card, name).Text;
-        Action<string> tool = item => Tool(card, "TolBtnEmpl_ItemClicked", item);
-        Action save = () => TestApp.Call(card, "btnSaveItem_Click", null, EventArgs.Empty);
-        string id = null; int errors = TestApp.Errors.Count;
+        Action<string, string> type = (name, value) => { C<Control>(card, name).Select(); C<Control>(card, name).Text = value; };
+        Action<string> click = name => { var item = C<System.ComponentModel.Component>(card, name); if (item is Button) ((Button)item).PerformClick(); else TestApp.Click((ToolStripItem)item); };
+        string id = null;
+        TestApp.ModalHandlers.Add(f =>
+        {
+            if (f.GetType().Namespace != "System.Windows.Forms" || f.GetType().Name == "MessageBoxForm") return false;
+            // the file dialog: the picture's name typed and Open pressed
+            var dialog = C<FileDialog>(card, "OpenFileDialog");
+            C<ComboBox>(dialog, "fileNameComboBox").Text = picture;
+            C<Button>(dialog, "openSaveButton").PerformClick();
+            return true;
+        });
+        Image zoomed = null;
+        TestApp.ModalHandlers.Add(f =>
+        {
+            if (!(f is frmEmployeePic)) return false;
+            zoomed = C<PictureBox>(f, "picEmpl").Image;
+            f.Close();
+            return true;
+        });
+        try
+        {
+            TestApp.Ui(() =>
+            {
+                // a code typed in the search box is looked up when the focus leaves it
+                type("txtEmpId", "1");
+                C<Control>(card, "txtFirstName").Select();
+                Assert.Equal(new[] { "0001", "Systemu" }, new[] { text("txtEmpId"), text("txtSurName") });
+
+                click("TolBtnAdd");
+                Assert.Equal("&Dodaj", text("btnSaveItem"));
+                id = text("txtEmpId");
+                type("txtFirstName", "Celina"); type("txtSurName", "Kartowa"); type("txtPersonalNum", "90020212345");
+                C<ComboBox>(card, "dtcGroupId").SelectedValue = 3;
+                type("txtNoteContact", "dzwonić po 16");
+                type("txtWorkTimePlanDay", "7");
+                click("btnPicEmplAdd");
+                click("btnSaveItem");
+                Assert.Equal("Deklaracja nowego pracownika została zapisana", Status);
+                Func<string[]> readBack = () =>
+                {
+                    click("TolBtnFirst");
+                    Assert.Equal("0001", text("txtEmpId"));
+                    click("TolBtnLast");   // read back from the database
+                    return new[] { "txtEmpId", "txtFirstName", "txtSurName", "txtPersonalNum", "txtWorkTimePlanDay", "txtNoteContact" }.Select(text).ToArray();
+                };
+                Assert.Equal(new[] { id, "Celina", "Kartowa", "90020212345", "7", "dzwonić po 16" }, readBack());
+                Assert.Equal(3, Convert.ToInt32(C<ComboBox>(card, "dtcGroupId").SelectedValue));
+                click("btnPicEmplZoom");   // the picture kept beside the program
+                click("TolBtnEdit");
+                Assert.Equal("&Zapisz", text("btnSaveItem"));
+                type("txtSurName", "Kartowa-Kos");
+                click("btnSaveItem");
+                Assert.Equal("Dane pracownika zostały zapisane", Status);
+                Assert.Equal(new[] { id, "Celina", "Kartowa-Kos", "90020212345", "7", "dzwonić po 16" }, readBack());
+            });
+        }
+        finally { TestApp.ModalHandlers.RemoveRange(TestApp.ModalHandlers.Count - 2, 2); }
+        Assert.NotNull(zoomed);
+        int num = Convert.ToInt32(TestApp.Scalar("select EmplNum from jop_apl_empl where EmplId = '" + id + "'"));
+        TestApp.Scalar("insert into jop_apl_work_plan (EmplNum, ProjEntry, DayDate, WorkTimeAkcp, WorkDayAkcp) values " +
+            "(" + num + ", 1, '" + Day(-3) + "', 10, 'Y'), (" + num + ", 1, '" + Day(-2) + "', 9, 'Y')");
         TestApp.Ui(() =>
         {
-            // Under Mono, focusing the zoom button validates the code box before the focus moves, and the lookup that
-            // runs focuses the button again without end; on Windows it shows again the employee just shown.
-            C<Control>(card, "btnPicEmplZoom").CausesValidation = false;
-            tool("TolBtnAdd");
-            Assert.Equal("&Dodaj", text("btnSaveItem"));
-            id = text("txtEmpId");
-            Action<string, string> set = (name, value) => C<Control>(card, name).Text = value;
-            set("txtFirstName", "Celina"); set("txtSurName", "Kartowa"); set("txtPersonalNum", "90020212345"); set("txtWorkTimePlanDay", "7");
-            C<ComboBox>(card, "dtcGroupId").SelectedValue = 3;
-            save();
-            Assert.Equal("Deklaracja nowego pracownika została zapisana", Status);
-            tool("TolBtnEdit");
-            Assert.Equal("&Zapisz", text("btnSaveItem"));
-            set("txtSurName", "Kartowa-Kos");
-            save();
-            Assert.Equal("Dane pracownika zostały zapisane", Status);
-            tool("TolBtnFirst");
-            Assert.Equal(new[] { "0001", "Systemu" }, new[] { text("txtEmpId"), text("txtSurName") });
-            tool("TolBtnLast");   // read back from the database
-            Assert.Equal(new[] { id, "Celina", "Kartowa-Kos", "90020212345", "7" },
-                new[] { "txtEmpId", "txtFirstName", "txtSurName", "txtPersonalNum", "txtWorkTimePlanDay" }.Select(text));
-            Assert.Equal(3, Convert.ToInt32(C<ComboBox>(card, "dtcGroupId").SelectedValue));
-            tool("TolBtnNext");
-            Assert.Equal("Ostatni pracownik na liście", Status);
-            Assert.Equal(id, text("txtEmpId"));
-            tool("TolBtnBack");
-            Assert.NotEqual(id, text("txtEmpId"));
+            // a move to a manager for tomorrow, entered in edit mode
+            click("TolBtnEdit");
+            click("btnAddMove");
+            var managers = C<ComboBox>(card, "dtcMasterEmplNumMove");
+            managers.SelectedIndex = managers.FindStringExact("Kierownik Marta");
+            foreach (string picker in new[] { "dtpMoveFrom", "dtpMoveTo" })
+            {
+                C<DateTimePicker>(card, picker).Value = DateTime.Today.AddDays(1);
+                C<DateTimePicker>(card, picker).Checked = true;
+            }
+            type("txtDescMove", "zastępstwo");
+            click("btnAddMove");
+            var moves = C<ListView>(card, "lstWorkEmployee");
+            Assert.Equal(new[] { Day(1) }, moves.Items.Cast<ListViewItem>().Select(i => i.SubItems[moves.Columns.Count - 3].Text));
+            Assert.Equal(new[] { manager.ToString() }, moves.Items.Cast<ListViewItem>().Select(i => i.SubItems[moves.Columns.Count - 2].Text));
+
+            // the two days of 3 and 2 extra hours are settled together on their tab
+            var tabs = C<TabControl>(card, "tabEmplData");
+            tabs.SelectedTab = C<TabPage>(card, "tabWorkSuperHour");
+            click("btnExtraHour");
+            var hours = C<ListView>(card, "lstExtraHour");
+            click("tlbExtraHourTakeBack");
+            Assert.Equal(2, hours.Items.Count);
+            foreach (ListViewItem row in hours.Items) row.Checked = true;
+            Assert.Equal("5", text("txtExtraHourTakeBack"));
+            click("tlbExtraHourTakeBack");
+            Assert.Equal(new[] { "C", "C" }, hours.Items.Cast<ListViewItem>().Select(i => i.SubItems[hours.Columns.Count - 3].Text));
         });
+        CloseCard(main, card);
         Assert.Equal(errors, TestApp.Errors.Count);
+
         // the search dialog returns the code of the employee found by the key typed
         var box = new TextBox();
         TestApp.Ui(() =>
         {
             var dialog = new frmEmployeeSerch();
             dialog.SetObjectItemsForm(box);
-            dialog.SetObjectMainForm(TestApp.Main, C<MenuStrip>(TestApp.Main, "mnuMain"), C<FlowLayoutPanel>(TestApp.Main, "PanelMenu"));
+            dialog.SetObjectMainForm(main, C<MenuStrip>(main, "mnuMain"), C<FlowLayoutPanel>(main, "PanelMenu"));
             dialog.Show();
             C<TextBox>(dialog, "txtKeySerch").Text = "Kartowa-K";
             var list = C<ListView>(dialog, "lstEmplSerch");
             Assert.Single(list.Items);
             list.Items[0].Selected = true;
-            TestApp.Call(dialog, "btnAkcept_Click", null, EventArgs.Empty);
+            C<Button>(dialog, "btnAkcept").PerformClick();
         });
         Assert.Equal(id, box.Text);
+    }
+
+    [Fact]
+    public void Job5_CardBoxesLeftWithAWrongValueTakeTheFocusBackOnce()
+    {
+        frmMain main = TestApp.LoginAs(1);
+        var card = OpenCard(main);
+        TestApp.Ui(() =>
+        {
+            Action<string, string> type = (name, value) => { C<Control>(card, name).Select(); C<Control>(card, name).Text = value; };
+            type("txtEmpId", "1");
+            C<Control>(card, "txtFirstName").Select();
+            TestApp.Click(C<ToolStripItem>(card, "TolBtnEdit"));
+            var tabs = C<TabControl>(card, "tabEmplData");
+            // two number boxes side by side, both wrong: leaving the first is refused once
+            tabs.SelectedTab = C<TabPage>(card, "tabWorkPlan");
+            type("txtExtraHaurOver", "x");
+            type("txtWorkTimePlanMonth", "");
+            C<Control>(card, "txtExtraHaurOver").Select();
+            C<Control>(card, "txtWorkTimePlanMonth").Select();
+            Assert.Equal("Błąd wartości wprowadzanej - dopuszczalne są tylko wielkości numeryczne", Status);
+            Assert.Same(C<Control>(card, "txtExtraHaurOver"), card.ActiveControl);
+            type("txtExtraHaurOver", "8");
+            // a password verification that differs is cleared and refused, the card stays in edit mode
+            tabs.SelectedTab = C<TabPage>(card, "tabRightEmpl");
+            type("txtPassword", "tajne");
+            type("txtPasswordVer", "inne");
+            C<Control>(card, "txtEmpId").Select();
+            Assert.Equal("Błąd weryfikacji hasła", Status);
+            Assert.Equal(new[] { "", "&Zapisz" }, new[] { C<Control>(card, "txtPasswordVer").Text, C<Control>(card, "btnSaveItem").Text });
+            Assert.Same(C<Control>(card, "txtPasswordVer"), card.ActiveControl);
+            C<Button>(card, "btnCancelItem").PerformClick();
+        });
+        CloseCard(main, card);
     }
 
     [Fact]
