@@ -144,7 +144,7 @@ public class EmployeeTests
                 Assert.Equal(new[] { id, "Celina", "Kartowa-Kos", "90020212345", "7", "dzwonić po 16" }, readBack());
             });
         }
-        finally { TestApp.ModalHandlers.RemoveRange(TestApp.ModalHandlers.Count - 2, 2); }
+        finally { TestApp.ModalHandlers.RemoveRange(TestApp.ModalHandlers.Count - 2, 2); System.IO.File.Delete(picture); }
         Assert.NotNull(zoomed);
         int num = Convert.ToInt32(TestApp.Scalar("select EmplNum from jop_apl_empl where EmplId = '" + id + "'"));
         TestApp.Scalar("insert into jop_apl_work_plan (EmplNum, ProjEntry, DayDate, WorkTimeAkcp, WorkDayAkcp) values " +
