@@ -57,6 +57,13 @@ public class EmployeeTests
         });
     }
 
+    /// <summary>Types a value into a box of the card, the focus in it as the user's is.</summary>
+    private static void Type(frmEmployee card, string name, string value)
+    {
+        C<Control>(card, name).Select();
+        C<Control>(card, name).Text = value;
+    }
+
     /// <summary>Closes the card with its toolbar's Wyjście; the program stays up.</summary>
     private static void CloseCard(frmMain main, frmEmployee card)
     {
@@ -87,7 +94,6 @@ public class EmployeeTests
         int errors = TestApp.Errors.Count;
         var card = OpenCard(main);
         Func<string, string> text = name => C<Control>(card, name).Text;
-        Action<string, string> type = (name, value) => { C<Control>(card, name).Select(); C<Control>(card, name).Text = value; };
         Action<string> click = name => { var item = C<System.ComponentModel.Component>(card, name); if (item is Button) ((Button)item).PerformClick(); else TestApp.Click((ToolStripItem)item); };
         string id = null;
         TestApp.ModalHandlers.Add(f =>
@@ -112,17 +118,17 @@ public class EmployeeTests
             TestApp.Ui(() =>
             {
                 // a code typed in the search box is looked up when the focus leaves it
-                type("txtEmpId", "1");
+                Type(card, "txtEmpId", "1");
                 C<Control>(card, "txtFirstName").Select();
                 Assert.Equal(new[] { "0001", "Systemu" }, new[] { text("txtEmpId"), text("txtSurName") });
 
                 click("TolBtnAdd");
                 Assert.Equal("&Dodaj", text("btnSaveItem"));
                 id = text("txtEmpId");
-                type("txtFirstName", "Celina"); type("txtSurName", "Kartowa"); type("txtPersonalNum", "90020212345");
+                Type(card, "txtFirstName", "Celina"); Type(card, "txtSurName", "Kartowa"); Type(card, "txtPersonalNum", "90020212345");
                 C<ComboBox>(card, "dtcGroupId").SelectedValue = 3;
-                type("txtNoteContact", "dzwonić po 16");
-                type("txtWorkTimePlanDay", "7");
+                Type(card, "txtNoteContact", "dzwonić po 16");
+                Type(card, "txtWorkTimePlanDay", "7");
                 click("btnPicEmplAdd");
                 click("btnSaveItem");
                 Assert.Equal("Deklaracja nowego pracownika została zapisana", Status);
@@ -138,7 +144,7 @@ public class EmployeeTests
                 click("btnPicEmplZoom");   // the picture kept beside the program
                 click("TolBtnEdit");
                 Assert.Equal("&Zapisz", text("btnSaveItem"));
-                type("txtSurName", "Kartowa-Kos");
+                Type(card, "txtSurName", "Kartowa-Kos");
                 click("btnSaveItem");
                 Assert.Equal("Dane pracownika zostały zapisane", Status);
                 Assert.Equal(new[] { id, "Celina", "Kartowa-Kos", "90020212345", "7", "dzwonić po 16" }, readBack());
@@ -161,7 +167,7 @@ public class EmployeeTests
                 C<DateTimePicker>(card, picker).Value = DateTime.Today.AddDays(1);
                 C<DateTimePicker>(card, picker).Checked = true;
             }
-            type("txtDescMove", "zastępstwo");
+            Type(card, "txtDescMove", "zastępstwo");
             click("btnAddMove");
             var moves = C<ListView>(card, "lstWorkEmployee");
             Assert.Equal(new[] { Day(1) }, moves.Items.Cast<ListViewItem>().Select(i => i.SubItems[moves.Columns.Count - 3].Text));
@@ -206,24 +212,23 @@ public class EmployeeTests
         var card = OpenCard(main);
         TestApp.Ui(() =>
         {
-            Action<string, string> type = (name, value) => { C<Control>(card, name).Select(); C<Control>(card, name).Text = value; };
-            type("txtEmpId", "1");
+                Type(card, "txtEmpId", "1");
             C<Control>(card, "txtFirstName").Select();
             TestApp.Click(C<ToolStripItem>(card, "TolBtnEdit"));
             var tabs = C<TabControl>(card, "tabEmplData");
             // two number boxes side by side, both wrong: leaving the first is refused once
             tabs.SelectedTab = C<TabPage>(card, "tabWorkPlan");
-            type("txtExtraHaurOver", "x");
-            type("txtWorkTimePlanMonth", "");
+            Type(card, "txtExtraHaurOver", "x");
+            Type(card, "txtWorkTimePlanMonth", "");
             C<Control>(card, "txtExtraHaurOver").Select();
             C<Control>(card, "txtWorkTimePlanMonth").Select();
             Assert.Equal("Błąd wartości wprowadzanej - dopuszczalne są tylko wielkości numeryczne", Status);
             Assert.Same(C<Control>(card, "txtExtraHaurOver"), card.ActiveControl);
-            type("txtExtraHaurOver", "8");
+            Type(card, "txtExtraHaurOver", "8");
             // a password verification that differs is cleared and refused, the card stays in edit mode
             tabs.SelectedTab = C<TabPage>(card, "tabRightEmpl");
-            type("txtPassword", "tajne");
-            type("txtPasswordVer", "inne");
+            Type(card, "txtPassword", "tajne");
+            Type(card, "txtPasswordVer", "inne");
             C<Control>(card, "txtEmpId").Select();
             Assert.Equal("Błąd weryfikacji hasła", Status);
             Assert.Equal(new[] { "", "&Zapisz" }, new[] { C<Control>(card, "txtPasswordVer").Text, C<Control>(card, "btnSaveItem").Text });
