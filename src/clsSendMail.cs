@@ -655,28 +655,35 @@ namespace DalneZa
             int k = 0;
             int iByte;
             int t = Environment.TickCount;
+            string strRead;
+            int intLastLine;
 
             try
             {
-                // TickCount difference stays correct even when the counter wraps.
-                while (!ns.DataAvailable && Environment.TickCount - t < 20000)
+                // The lines of a reply may come in several packets, so reading goes on until the
+                // reply's last line (a space after the code) has come whole.
+                do
                 {
-                    Thread.Sleep(100);
-                }
-                if (!ns.DataAvailable)
-                {
-                    mstrErrDesc = "ReadBuffer:clsSendMail : No response received from Smtp server.";
-                    mstrErrNum = -4;
-                    throw new SmtpException("No response received from Smtp server.");
-                }
+                    // TickCount difference stays correct even when the counter wraps.
+                    while (!ns.DataAvailable && Environment.TickCount - t < 20000)
+                    {
+                        Thread.Sleep(100);
+                    }
+                    if (!ns.DataAvailable)
+                    {
+                        mstrErrDesc = "ReadBuffer:clsSendMail : No response received from Smtp server.";
+                        mstrErrNum = -4;
+                        throw new SmtpException("No response received from Smtp server.");
+                    }
 
-                // Reading stops as soon as no more bytes are buffered, so a reply split across
-                // packets may be cut short.
-                while (k < baRead.Length && ns.DataAvailable)
-                {
-                    iByte = ns.ReadByte();
-                    baRead[k++] = (Byte)iByte;
-                }
+                    while (k < baRead.Length && ns.DataAvailable)
+                    {
+                        iByte = ns.ReadByte();
+                        baRead[k++] = (Byte)iByte;
+                    }
+                    strRead = Encoding.ASCII.GetString(baRead, 0, k);
+                    intLastLine = strRead.LastIndexOf('\n', Math.Max(strRead.Length - 2, 0)) + 1;
+                } while (k < baRead.Length && !(strRead.EndsWith("\r\n") && (strRead.Length - intLastLine < 6 || strRead[intLastLine + 3] != '-')));
             }
             catch (System.IO.IOException err)
             {

@@ -98,7 +98,7 @@ public class ProjectTests
     {
         frmMain main = TestApp.LoginAs(1);
         TestApp.Scalar("insert ignore into jop_apl_empl (EmplNum, EmplId, FirstName, SurName, GroupId, MasterEmplNum) values " +
-            "(911, '0911', 'Adam', 'Adamski', 3, 1), (912, '0912', 'Zofia', 'Zawadzka', 3, 1)");
+            "(9911, '9911', 'Adam', 'Adamski', 3, 1), (9912, '9912', 'Zofia', 'Zawadzka', 3, 1)");
         string code = "E" + DateTime.Now.ToString("HHmmssff");
         DateTime from = DateTime.Today.AddDays(7);
         var form = TestApp.Open<frmProject>("FormProjectOpen");
@@ -114,7 +114,7 @@ public class ProjectTests
                     Func<string> state = () => string.Join(",", list.Items.Cast<ListViewItem>()
                         .Select(i => i.SubItems[list.Columns.Count - 2].Text + i.SubItems[list.Columns.Count - 3].Text));
                     Control<DateTimePicker>(f, "dtpDateTo").Value = from.AddDays(10);
-                    foreach (int empl in new[] { 911, 912 })
+                    foreach (int empl in new[] { 9911, 9912 })
                     {
                         Press(f, "TolBtnAdd");
                         Control<ComboBox>(f, "dtcEmplNum").SelectedValue = empl;
@@ -132,7 +132,7 @@ public class ProjectTests
                     Press(f, "TolBtnDel");
                     states.Add(state());
                     Press(f, "TolBtnDelParam");
-                    Control<ComboBox>(f, "dtcEmplNumDell").SelectedValue = 911;
+                    Control<ComboBox>(f, "dtcEmplNumDell").SelectedValue = 9911;
                     TestApp.Call(f, "btnSaveDell_Click", null, EventArgs.Empty);
                     states.Add(state());
                 });
@@ -140,8 +140,8 @@ public class ProjectTests
             });
         }
         finally { TestApp.ModalHandlers.Clear(); TestApp.Ui(() => form.Close()); }
-        Assert.Equal(new[] { "911O,912O,911O,912O,911O,912O", "912O,911O,912O,911O,912O", "912O,912O,912O" }, states);
-        Assert.Equal("912|" + from.ToString("yyyy-MM-dd") + "|" + from.AddDays(2).ToString("yyyy-MM-dd"), Convert.ToString(TestApp.Scalar(
+        Assert.Equal(new[] { "9911O,9912O,9911O,9912O,9911O,9912O", "9912O,9911O,9912O,9911O,9912O", "9912O,9912O,9912O" }, states);
+        Assert.Equal("9912|" + from.ToString("yyyy-MM-dd") + "|" + from.AddDays(2).ToString("yyyy-MM-dd"), Convert.ToString(TestApp.Scalar(
             "select group_concat(concat(a.EmplNum, '|', a.WorkFrom, '|', a.WorkTo)) from jop_apl_opro_empl a join jop_apl_opro o on o.ProjEntry = a.ProjEntry where o.ProjCode = '" + code + "'")));
     }
 }

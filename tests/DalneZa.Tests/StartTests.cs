@@ -159,10 +159,15 @@ public class StartTests
         };
         var ini = new clsAppIni();
         var crypt = new clsCrypt();
-        foreach (var setting in settings) ini.SaveRejestrValue(setting.Key, setting.Value == "" ? "" : crypt.DecryptString(setting.Value));
+        // The program's encoding loses a value for some of its random prefixes: each value is saved until it reads back.
+        string key = "";
+        foreach (var setting in settings)
+            do { System.Threading.Thread.Sleep(20); ini.SaveRejestrValue(setting.Key, setting.Value == "" ? "" : crypt.DecryptString(setting.Value)); }
+            while (crypt.EcryptString(ini.GetRejestrValue(setting.Key), ref key) != setting.Value);
         var smtp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", "-u -m aiosmtpd -n -l 127.0.0.1:2526")
             { UseShellExecute = false, RedirectStandardOutput = true });
-        System.Threading.Thread.Sleep(1500);
+        // The info window tests the SMTP connection when it opens, so the server must be listening first.
+        for (int i = 0; i < 300 && !SmtpListens(); i++) System.Threading.Thread.Sleep(100);
         TestApp.Messages.Clear();
         TestApp.ModalHandlers.Add(f =>
         {
@@ -171,7 +176,9 @@ public class StartTests
             Control<TextBox>(f, "txtCompanyLicTradNum").Text = "1234567890";
             Control<TextBox>(f, "txtCompanyEmail").Text = "biuro@firma.pl";
             Control<TextBox>(f, "txtCompantyPhone").Text = "221234567";
-            Control<CheckBox>(f, "chkSendOnMail").Checked = true;
+            var send = Control<CheckBox>(f, "chkSendOnMail");
+            Assert.True(send.Enabled);
+            send.Checked = true;
             TestApp.Call(f, "btnGenerateKey_Click", null, EventArgs.Empty);
             f.Close();
             return true;
@@ -192,6 +199,52 @@ public class StartTests
         string mail = smtp.StandardOutput.ReadToEnd();
         Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("Licencja DalneZa")), mail);
         Assert.Contains("FileName=\"LicKey_" + System.Net.Dns.GetHostName() + ".txt\"", mail);
+    }
+
+    [Fact]
+    public void Job3_MailReadsAReplyWhoseLinesComeInSeveralPackets()
+    {
+        var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        listener.Start();
+        var server = System.Threading.Tasks.Task.Run(() =>
+        {
+            using (var client = listener.AcceptTcpClient())
+            using (var stream = client.GetStream())
+            {
+                var reader = new StreamReader(stream, System.Text.Encoding.ASCII);
+                // each line goes in a packet of its own: the server waits after writing it
+                Action<string> send = text =>
+                {
+                    byte[] bytes = System.Text.Encoding.ASCII.GetBytes(text + "\r\n");
+                    stream.Write(bytes, 0, bytes.Length);
+                    System.Threading.Thread.Sleep(300);
+                };
+                send("220 localhost");
+                reader.ReadLine();
+                send("250-localhost");
+                send("250 HELP");
+                foreach (string reply in new[] { "250 OK", "250 OK", "354 End data with <CR><LF>.<CR><LF>" })
+                {
+                    reader.ReadLine();
+                    send(reply);
+                }
+                while ((reader.ReadLine() ?? ".") != ".") { }
+                send("250 OK");
+            }
+        });
+        var mail = new clsSendMail { EmailFrom = "dalneza@firma.pl", SMPTServer = "127.0.0.1", SMPTPort = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port };
+        mail.AddEmailTo("licencje@firma.pl");
+        int error = 0;
+        string description = "";
+        try { Assert.True(mail.SendMail(ref error, ref description), description); }
+        finally { listener.Stop(); }
+        server.Wait();
+    }
+
+    private static bool SmtpListens()
+    {
+        try { using (new System.Net.Sockets.TcpClient("127.0.0.1", 2526)) return true; }
+        catch (System.Net.Sockets.SocketException) { return false; }
     }
 
     [Fact]

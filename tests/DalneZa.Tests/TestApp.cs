@@ -94,7 +94,12 @@ public static class TestApp
             else
             {
                 Form modal = form;
-                pump.BeginInvoke(new Action(() => { if (!ModalHandlers.ToList().Any(h => h(modal))) modal.Close(); }));
+                pump.BeginInvoke(new Action(() =>
+                {
+                    // A handler that fails is recorded and its window closed, so that the test fails instead of waiting.
+                    try { if (!ModalHandlers.ToList().Any(h => h(modal))) modal.Close(); }
+                    catch (Exception e) { Errors.Add(e); modal.Close(); }
+                }));
             }
         }
     }
