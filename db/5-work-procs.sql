@@ -22,12 +22,12 @@ BEGIN
   IF pWhat = 'T' THEN
     IF pForm = 'WorkTime' THEN
       IF vAkcp = 'Y' THEN
-        RETURN CONCAT_WS(' ', IF(vWork > 0, CAST(vWork AS char), NULL),
+        RETURN CONCAT_WS(' ', IF(vWork > 0, REPLACE(CAST(vWork AS char), '.', ','), NULL),
           IF(vIdA > 0, (SELECT NULLIF(WorkDayIdShort, '') FROM jop_apl_dict_detal WHERE DictId = 11 AND DictKeyDetal = vIdA), NULL));
       END IF;
-      RETURN IF(vPlan > 0, CONCAT('(', CAST(vPlan AS char), ')'), '');
+      RETURN IF(vPlan > 0, CONCAT('(', REPLACE(CAST(vPlan AS char), '.', ','), ')'), '');
     END IF;
-    RETURN CONCAT_WS(' ', IF(vPlan > 0, CAST(vPlan AS char), NULL),
+    RETURN CONCAT_WS(' ', IF(vPlan > 0, REPLACE(CAST(vPlan AS char), '.', ','), NULL),
       IF(vId > 0, (SELECT NULLIF(WorkDayIdShort, '') FROM jop_apl_dict_detal WHERE DictId = 11 AND DictKeyDetal = vId), NULL));
   END IF;
   SET vFree = COALESCE((SELECT HoliDay FROM jop_apl_cale WHERE DayDate = d), 'N');
@@ -224,7 +224,7 @@ BEGIN
   DECLARE vAkc char(1) DEFAULT jop_apl_work_closed(EmplNum, m1);
   IF List = 'lstWorkPlan1' THEN
     SELECT t.Name AS `Status dnia;WorkDayName:170:0:S`, CAST(COUNT(DISTINCT t.DayDate) AS char) AS `Dni;DayCount:45:1:S`,
-      CAST(SUM(t.Hours) AS char) AS `Godzin;Hours:55:1:S`, t.Code AS `Kod;Code:40:0:S` FROM
+      SUM(t.Hours) AS `Godzin;Hours:55:1:Q`, t.Code AS `Kod;Code:40:0:S` FROM
       (SELECT w.DayDate, IF(FormType = 'WorkTime', w.WorkTimeAkcp, w.WorkTimePlan) AS Hours,
          COALESCE(d.DictData, 'Godziny pracy') AS Name, COALESCE(d.WorkDayIdShort, '') AS Code, COALESCE(d.DictKeyDetal, 0) AS K
        FROM jop_apl_work_plan w LEFT JOIN jop_apl_dict_detal d ON d.DictId = 11
@@ -232,7 +232,7 @@ BEGIN
        WHERE w.EmplNum = EmplNum AND w.DayDate BETWEEN m1 AND LAST_DAY(m1) AND (FormType <> 'WorkTime' OR w.WorkDayAkcp = 'Y')) t
       GROUP BY t.K, t.Name, t.Code
     UNION ALL
-    SELECT 'Razem', CAST(COUNT(DISTINCT w.DayDate) AS char), CAST(COALESCE(SUM(IF(FormType = 'WorkTime', w.WorkTimeAkcp, w.WorkTimePlan)), 0) AS char), ''
+    SELECT 'Razem', CAST(COUNT(DISTINCT w.DayDate) AS char), COALESCE(SUM(IF(FormType = 'WorkTime', w.WorkTimeAkcp, w.WorkTimePlan)), 0), ''
       FROM jop_apl_work_plan w WHERE w.EmplNum = EmplNum AND w.DayDate BETWEEN m1 AND LAST_DAY(m1) AND (FormType <> 'WorkTime' OR w.WorkDayAkcp = 'Y');
   ELSEIF List = 'lstWorkPlan2' THEN
     SELECT DATE_FORMAT(LAST_DAY(m1), '%Y-%m-%d') AS `Termin złożenia Kp/Gp;Deadline:130:0:S`,
@@ -361,7 +361,7 @@ BEGIN
 END$$
 
 CREATE PROCEDURE jop_apl_grd_work_plan_day_arch(ProjEntry int, EmplNum int, DayDate int, FormType int, UserSign int)
-  SELECT DATE_FORMAT(a.DateMod, '%Y-%m-%d %H:%i:%s') AS `Data zmiany;DateMod:130:0:S`, CAST(a.WorkHour AS char) AS `Godziny;WorkHour:60:1:S`,
+  SELECT DATE_FORMAT(a.DateMod, '%Y-%m-%d %H:%i:%s') AS `Data zmiany;DateMod:130:0:S`, a.WorkHour AS `Godziny;WorkHour:60:1:Q`,
     COALESCE(d.DictData, '') AS `Status dnia;WorkDayName:150:0:S`, COALESCE(a.Note, '') AS `Uwagi;Note:220:0:S`,
     jop_apl_fn_empl_name(a.UserSign) AS `Zmienił;UserName:160:0:S`, a.ArchId AS `Id;ArchId:0:0:K`
   FROM jop_apl_work_plan_arch a LEFT JOIN jop_apl_dict_detal d ON d.DictId = 11 AND d.DictKeyDetal = a.WorkDayId

@@ -151,11 +151,12 @@ namespace DalneZa
                                     txtDescription.Text = strDayDescription;
                                     lblDataEdit.Text = strCalendarDay;
                                     lblDataNameEdit.Text = strDayName;
-                                    // The day type combo is set to value 1 only when the call
-                                    // returns "Y". Otherwise it keeps whatever value it held
-                                    // before, so an earlier selection carries over.
+                                    // The day type combo is set to value 1 (free day) when the
+                                    // call returns "Y", otherwise to value 2 (working day).
                                     if(strChangeCalendarDayId == "Y")
                                        dtcCalendarDayId.SelectedValue = 1;
+                                    else
+                                       dtcCalendarDayId.SelectedValue = 2;
 
                                     frmAdd.Visible = false;
                                     frmEdit.Visible = true;

@@ -809,10 +809,11 @@ namespace DalneZa
                     }
                 else
                     {
-                    // Unchecking a settled row fires this handler again, while the loop is still
-                    // running over the same checked collection.
+                    // Unchecking a settled row fires this handler again, which writes the total
+                    // of the rows left checked.
                     olisChecked[i].Checked = false;
-                    ofrmMain.ShowMessage("Pozycja rozliczona",false,3); }
+                    ofrmMain.ShowMessage("Pozycja rozliczona",false,3);
+                    return; }
                 }
             }
              txtExtraHourTakeBack.Text = dblHourSum.ToString();

@@ -753,8 +753,7 @@ namespace DalneZa
             int intWorkValId = -1;
             int intEmplNum = -1;
             int intWorkDayId = -1;
-            // -1 is sent for planned hours when the box is empty or not numeric. The text is
-            // converted as a whole number.
+            // -1 is sent for planned hours when the box is empty or not a whole number.
             double dblWorkTimePlan = -1;
             string strWorkFrom = "NULL";
             string strWorkTo = "NULL";
@@ -785,9 +784,9 @@ namespace DalneZa
             strFreeSunDay = cSQL.TBoolToStringChar(chkFreeSunDay.Checked);
             strWorkDayIdBlock = cSQL.TBoolToStringChar(chkWorkDayIdBlock.Checked);
 
-            if (cSQL.IsNumeric(txtWorkTimePlan.Text))
+            if (cSQL.IsIntValue(txtWorkTimePlan.Text))
             {
-                dblWorkTimePlan = Convert.ToInt32(txtWorkTimePlan.Text);
+                dblWorkTimePlan = Convert.ToDouble(txtWorkTimePlan.Text);
             }
             intWorkValId = Convert.ToInt32(dtcWorkValId.SelectedValue);
             intWorkDayId = Convert.ToInt32(dtcWorkDayId.SelectedValue);
@@ -868,7 +867,7 @@ namespace DalneZa
                     // The check continues after a message, so text above 16 that is not a whole
                     // number shows both messages. The focus is moved back, but the value is not
                     // cleared.
-                    if (Convert.ToInt32(txtWorkTimePlan.Text) > 16)
+                    if (Convert.ToDouble(txtWorkTimePlan.Text) > 16)
                     {
                         ofrmMain.ShowMessage("Błąd wartości planowanych godzin pracy, dopuszczalne wartości nie większe niż 16 godzin", false, 3);
                         txtWorkTimePlan.Select();

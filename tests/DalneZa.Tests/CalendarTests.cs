@@ -58,6 +58,18 @@ public class CalendarTests
             Assert.Contains("Dzień firmy", row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
             Assert.Equal("Y", Q("select HoliDay from jop_apl_cale where DayDate = '" + date + "'"));
 
+            // the edit panel shows each day's own type: the free day, then the working day after it
+            string working = Q("select date_format(min(DayDate), '%Y-%m-%d') from jop_apl_cale where DayDate > '" + date + "' and HoliDay = 'N'");
+            Assert.Equal(new[] { 1, 2 }, TestApp.Ui(() => new[] { date, working }.Select(d =>
+            {
+                var list = C<ListView>(form, "lstCalendar");
+                foreach (ListViewItem i in list.Items) i.Selected = i.SubItems[list.Columns.Count - 4].Text == d;
+                TestApp.Call(form, "SetStatusForm", "Edit");
+                int type = Convert.ToInt32(C<ComboBox>(form, "dtcCalendarDayId").SelectedValue);
+                TestApp.Call(form, "SetStatusForm", "Edit");
+                return type;
+            }).ToArray()));
+
             // generating the same year again changes nothing already set
             TestApp.Ui(() =>
             {

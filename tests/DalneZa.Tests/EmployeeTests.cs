@@ -184,6 +184,17 @@ public class EmployeeTests
             Assert.Equal("5", text("txtExtraHourTakeBack"));
             click("tlbExtraHourTakeBack");
             Assert.Equal(new[] { "C", "C" }, hours.Items.Cast<ListViewItem>().Select(i => i.SubItems[hours.Columns.Count - 3].Text));
+
+            // a settled row ticked above a ticked open one is unticked; the total keeps the open row's 2 hours
+            TestApp.Scalar("insert into jop_apl_work_plan (EmplNum, ProjEntry, DayDate, WorkTimeAkcp, WorkDayAkcp) values (" + num + ", 1, '" + Day(-1) + "', 9, 'Y')");
+            click("btnExtraHour");
+            click("tlbExtraHourTakeBack");
+            hours.Items[2].Checked = true;
+            hours.Items[0].Checked = true;
+            Assert.Equal("Pozycja rozliczona", Status);
+            Assert.Equal(new[] { 2 }, hours.CheckedIndices.Cast<int>());
+            Assert.Equal("2", text("txtExtraHourTakeBack"));
+            click("tlbExtraHourCancel");
         });
         CloseCard(main, card);
         Assert.Equal(errors, TestApp.Errors.Count);

@@ -125,6 +125,13 @@ public class ProjectTests
                         a.Checked = true; a.Value = from;
                         var b = Control<DateTimePicker>(f, "dtpWorkTo");
                         b.Checked = true; b.Value = from.AddDays(2);
+                        // planned hours that are not whole: a message on leaving the box, and Zapisz saves without them
+                        if (empl == 9912)
+                        {
+                            Control<TextBox>(f, "txtWorkTimePlan").Text = "7,5";
+                            TestApp.Call(f, "txtWorkTimePlan_Validated", null, EventArgs.Empty);
+                            Assert.Equal("Błąd wartości planowanych godzin pracy, dopuszczalne wartości całkowitych godzin", Status(main));
+                        }
                         TestApp.Call(f, "btnSave_Click", null, EventArgs.Empty);
                     }
                     states.Add(state());

@@ -96,9 +96,9 @@ public static class TestApp
                 Form modal = form;
                 pump.BeginInvoke(new Action(() =>
                 {
-                    // A handler that fails is recorded and its window closed, so that the test fails instead of waiting.
+                    // A handler that fails is recorded and its window closed, or disposed where it refuses to close, so that the test fails instead of waiting.
                     try { if (!ModalHandlers.ToList().Any(h => h(modal))) modal.Close(); }
-                    catch (Exception e) { Errors.Add(e); modal.Close(); }
+                    catch (Exception e) { Errors.Add(e); modal.Close(); if (modal.Visible) modal.Dispose(); }
                 }));
             }
         }

@@ -60,10 +60,11 @@ public class WorkPlanTests
         return busy;
     }
 
-    private static void SaveHours(frmWorkPlanDay day, int hours)
+    private static void SaveHours(frmWorkPlanDay day, int hours, bool half = false)
     {
         TestApp.Call(day, "btnSave_Click", null, EventArgs.Empty);
         TestApp.Call(day, "btnHour_" + hours + "_Click", null, EventArgs.Empty);
+        C<CheckBox>(day, "chkHalfHour").Checked = half;
         TestApp.Call(day, "btnSave_Click", null, EventArgs.Empty);
     }
 
@@ -81,6 +82,7 @@ public class WorkPlanTests
     {
         TestApp.LoginAs(1);
         Assigned(1201, "Projekt planu");
+        TestApp.Scalar("insert into jop_apl_empl_conf (EmplNum, CalcHalfHour) values (1201, 'Y')");
         var form = TestApp.Open<frmWorkPlan>("FormWorkPlanOpen");
         try
         {
@@ -105,17 +107,19 @@ public class WorkPlanTests
             });
             ClickToday(form, day =>
             {
-                SaveHours(day, 6);
+                Assert.True(C<CheckBox>(day, "chkHalfHour").Visible);
+                SaveHours(day, 7, true);
                 TestApp.Call(day, "btnArch_Click", null, EventArgs.Empty);
                 C<TextBox>(day, "txtWorkHour").Text = "sześć";
                 TestApp.Call(day, "txtWorkHour_Validated", null, EventArgs.Empty);
                 refused = TestApp.Field<ToolStripStatusLabel>(TestApp.Main, "toolStripStatusErrDesc").Text;
             });
             TestApp.ModalHandlers.Clear();
-            Assert.Equal("6", TodayCell(form));
-            Assert.Equal("6", Q("select WorkTimePlan from jop_apl_work_plan where EmplNum = 1201"));
+            // half hours are written with the decimal comma
+            Assert.Equal("7,5", TodayCell(form));
+            Assert.Equal("7.5", Q("select cast(WorkTimePlan as char) from jop_apl_work_plan where EmplNum = 1201"));
             Assert.Single(history);
-            Assert.Contains("|6|", history[0]);
+            Assert.Contains("|7,5|", history[0]);
             Assert.Equal("Bład wprowadzonych danych - dopuszczalne wartości numeryczne", refused);
 
             string cell = null, total = null;
@@ -130,8 +134,8 @@ public class WorkPlanTests
             });
             TestApp.Ui(() => TestApp.Call(form, "FormWorkTimeMonthOpen"));
             TestApp.ModalHandlers.Clear();
-            Assert.Equal("6", cell);
-            Assert.Equal("6", total);
+            Assert.Equal("7,5", cell);
+            Assert.Equal("7,5", total);
         }
         finally { TestApp.ModalHandlers.Clear(); TestApp.Ui(() => form.Close()); }
     }
