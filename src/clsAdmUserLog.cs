@@ -82,9 +82,9 @@ namespace DalneZa
                 // The return-value parameter was added first, so it is at index 0; a
                 // non-SqlException, such as a null cast, goes to the caller.
                 intReplace = (int)myCommand.Parameters[0].Value;
-                // ErrDesc is added last, so it is read by the last index; a NULL output makes this
-                // cast throw.
-                strErrDesc = (string)myCommand.Parameters[myCommand.Parameters.Count - 1].Value;
+                // ErrDesc is added last, so it is read by the last index; a NULL output gives
+                // null.
+                strErrDesc = myCommand.Parameters[myCommand.Parameters.Count - 1].Value as string;
 
                 myCommand = null;
             }
