@@ -103,7 +103,7 @@ namespace DalneZa
 
         /// <summary>
         /// Returns true if any row has Err = 0; a later error row still sets strErrDesc, and the
-        /// reader is left open if Read throws.
+        /// reader is closed even if Read throws.
         /// </summary>
         public bool GetDataDay(string strDayData, ref string strDescription, ref string strDayWeekStr,
                                       ref string strHoliDay, ref string strStatusDay, ref string strErrDesc)
@@ -116,7 +116,7 @@ namespace DalneZa
             //---------------------------------------------------------
 
             SqlCommand cmdSQL;
-            SqlDataReader myReader;
+            SqlDataReader myReader = null;
             bool blnRetBool = false;
 
             try
@@ -157,6 +157,13 @@ namespace DalneZa
             catch (SqlException err)
             {
                 cErr.SaveErrLog(err.Message + ":" + CLASS_NAME + ":GetDataDay");
+            }
+            finally
+            {
+                if (myReader != null)
+                {
+                    myReader.Close();
+                }
             }
 
             return blnRetBool;
