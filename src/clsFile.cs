@@ -217,7 +217,7 @@ namespace DalneZa
                     //Rozmiar pliku
                     fileRecord[2] = f.Length.ToString();
                     //Zawartość pliku w postaci ciągu znaków
-                    FileStream fs = new FileStream(f.FullName.ToString(), FileMode.Open);
+                    FileStream fs = new FileStream(f.FullName.ToString(), FileMode.Open, FileAccess.Read);
                     byte[] fileContent = new byte[fs.Length];
                     fs.Read(fileContent, 0, (int)fs.Length);
                     fileRecord[3] = Convert.ToBase64String(fileContent);
@@ -326,7 +326,7 @@ namespace DalneZa
                     //Rozmiar pliku
                     fileRecord[2] = f.Length.ToString();
                     //Zawartość pliku w postaci ciągu znaków
-                    FileStream fs = new FileStream(f.FullName.ToString(), FileMode.Open);
+                    FileStream fs = new FileStream(f.FullName.ToString(), FileMode.Open, FileAccess.Read);
                     byte[] fileContent = new byte[fs.Length];
                     fs.Read(fileContent, 0, (int)fs.Length);
                     fileRecord[3] = Convert.ToBase64String(fileContent);
@@ -484,7 +484,7 @@ namespace DalneZa
                 {
                     DirectoryInfo dir = new DirectoryInfo(strFileName);
 
-                    FileStream fs = new FileStream(strFileName, FileMode.Open);
+                    FileStream fs = new FileStream(strFileName, FileMode.Open, FileAccess.Read);
                     byte[] fileContent = new byte[fs.Length];
                     fs.Read(fileContent, 0, (int)fs.Length);
                     strReturn = Convert.ToBase64String(fileContent);
@@ -544,6 +544,7 @@ namespace DalneZa
                 Bitmap bmp = new Bitmap(@strBitmapFullName);
                 intWidth = bmp.Width;
                 intHeight = bmp.Height;
+                bmp.Dispose();
             }
             catch (Exception ErrorMess)
             {
@@ -775,6 +776,7 @@ namespace DalneZa
             catch (Exception ErrorMess)
             {
                 cErr.SaveErrLog(ErrorMess.Message + ":clsFile");
+                blnReturn = false;
             }
             return (blnReturn);
         }
