@@ -194,16 +194,13 @@ namespace DalneZa
         public bool CheckExistsFormNameResizeMax(string strFormName)
         {
             bool blnExists = false;
-            // The result is true only when this form is not registered and at least two other
-            // forms are. A single other maximized form gives false, because of the Count − 1 test.
+            // The result is true only when this form is not registered and at least one other
+            // form is.
             if (lstFormOpenResizeMax.Count > 0)
             {
                 if (CheckOpenFormNameResizeMax(strFormName))
                 {
-                    if ((lstFormOpenResizeMax.Count - 1) > 0)
-                    {
-                        blnExists = true;
-                    }
+                    blnExists = true;
                 }
             }
             return blnExists;
