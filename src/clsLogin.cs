@@ -45,12 +45,12 @@ namespace DalneZa
             }
             catch (Exception ex)
             {
-                oRapDataReader.Close();
+                if (oRapDataReader != null) oRapDataReader.Close();
                 cErr.SaveErrLog(ex.Message+":"+CLASE_NAME + ":" + "GetAutoryzationData");
                 blnResoult = false;
             }
 
-            oRapDataReader.Close();
+            if (oRapDataReader != null) oRapDataReader.Close();
             return blnResoult;
 
         } 
@@ -81,12 +81,12 @@ namespace DalneZa
             }
             catch (Exception ex)
             {
-                oRapDataReader.Close();
+                if (oRapDataReader != null) oRapDataReader.Close();
                 cErr.SaveErrLog(ex.Message + ":" + CLASE_NAME + ":" + "GetDataEmployeeLogin");
                 blnResoult = false;
             }
 
-            oRapDataReader.Close();
+            if (oRapDataReader != null) oRapDataReader.Close();
             return blnResoult;
         }
     }
