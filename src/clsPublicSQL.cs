@@ -486,12 +486,14 @@ namespace DalneZa
             //---------------------------------------------------------
 
             bool blnRetVal = false;
+            double dVal;
 
-            if (IsNumeric(ValueToCheck))
+            // As in ValidateSimpleNumber, only text that Convert.ToDouble reads is a number.
+            if (Double.TryParse(Convert.ToString(ValueToCheck), out dVal))
             {
                 // A remainder of 0 means a whole number, for example 12.0 % 1 = 0 while 12.5 % 1 =
                 // 0.5.
-                double dVal = Convert.ToDouble(ValueToCheck) % 1;
+                dVal = dVal % 1;
                 if (dVal == 0)
                 {
                     blnRetVal = true;
@@ -978,11 +980,14 @@ namespace DalneZa
 
             bool blnRetVal = false;
             string strValue = oTextBox.Text.Trim();
+            double dVal;
 
-            if (IsNumeric(strValue))
+            // Only text that Convert.ToDouble reads is a number here, so a currency symbol or
+            // parentheses give the numeric error.
+            if (Double.TryParse(strValue, out dVal))
             {
                 // Abs makes negative fractions fail as well, for example -2.5 gives 0.5.
-                double dVal = Math.Abs(Convert.ToDouble(strValue) % 1);
+                dVal = Math.Abs(dVal % 1);
                 if (dVal > 0)
                 {
                     strErrDesc = "Błąd wartości wprowadzanej - dopuszczalne są tylko wielkości numeryczne całkowite";

@@ -236,6 +236,12 @@ public class EmployeeTests
             Assert.Equal("Błąd wartości wprowadzanej - dopuszczalne są tylko wielkości numeryczne", Status);
             Assert.Same(C<Control>(card, "txtExtraHaurOver"), card.ActiveControl);
             Type(card, "txtExtraHaurOver", "8");
+            // a number in parentheses is not numeric for the card either
+            Type(card, "txtWorkTimePlanMonth", "(5)");
+            C<Control>(card, "txtExtraHaurOver").Select();
+            Assert.Equal("Błąd wartości wprowadzanej - dopuszczalne są tylko wielkości numeryczne", Status);
+            Assert.Same(C<Control>(card, "txtWorkTimePlanMonth"), card.ActiveControl);
+            Type(card, "txtWorkTimePlanMonth", "160");
             // a password verification that differs is cleared and refused, the card stays in edit mode
             tabs.SelectedTab = C<TabPage>(card, "tabRightEmpl");
             Type(card, "txtPassword", "tajne");
