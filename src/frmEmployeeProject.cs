@@ -336,6 +336,8 @@ namespace DalneZa
             chkFreeDayOnCalendar.Checked = false;
             chkFreeSaturDay.Checked = false;
             chkFreeSunDay.Checked = false;
+            chkFreeSaturDay.Visible = true;
+            chkFreeSunDay.Visible = true;
 
             mblnFormLoad = false;
         }

@@ -397,6 +397,7 @@ public class EmployeeTests
 
         string[] days = null, projs = null;
         string code = null;
+        bool weekend = false;
         Func<Form, bool> show = f =>
         {
             if (!(f is frmEmployeeProject)) return false;
@@ -407,6 +408,12 @@ public class EmployeeTests
             days = list.Items.Cast<ListViewItem>().Select(i => i.SubItems[list.Columns.Count - 4].Text).ToArray();
             projs = list.Items.Cast<ListViewItem>().Select(i => i.SubItems[list.Columns.Count - 1].Text).Distinct().ToArray();
             code = list.Items.Count > 0 ? list.Items[0].SubItems[1].Text : "";
+            // calendar free days ticked and the adding cancelled: the next adding offers Saturday and Sunday again
+            Tool(f, "toolStripMenu_ItemClicked", "TolBtnAdd");
+            C<CheckBox>(f, "chkFreeDayOnCalendar").Checked = true;
+            C<Button>(f, "btnCancelAdd").PerformClick();
+            Tool(f, "toolStripMenu_ItemClicked", "TolBtnAdd");
+            weekend = C<CheckBox>(f, "chkFreeSaturDay").Visible && C<CheckBox>(f, "chkFreeSunDay").Visible;
             f.Close();
             return true;
         };
@@ -428,5 +435,6 @@ public class EmployeeTests
         Assert.Equal(new[] { Day(2), Day(3) }, days);
         Assert.Equal(new[] { proj.ToString() }, projs);
         Assert.Equal("EP-7", code);
+        Assert.True(weekend);
     }
 }
