@@ -243,7 +243,7 @@ namespace DalneZa
             this.cFillFun.FillListView(lstEmplSerch, strSQL, blnColHead, 0);
   
            
-            if (lstEmplSerch.Items.Count >= 0)
+            if (nCol < lstEmplSerch.Columns.Count)
             {
                 lstEmplSerch.Columns[nCol].ImageIndex = 0;
             }
