@@ -23,8 +23,6 @@ proc: BEGIN
     IF NOT EXISTS (SELECT 1 FROM jop_apl_opro o WHERE o.ProjEntry = ProjEntry) THEN
       SET @RETURN_VALUE = -1, ErrDesc = 'Nie odnaleziono projektu do zapisu'; LEAVE proc;
     END IF;
-    -- unticked pickers after loading send '': the dates already kept stay
-    SELECT ifnull(dStart, o.ProjStart), ifnull(dStop, o.ProjStop) INTO dStart, dStop FROM jop_apl_opro o WHERE o.ProjEntry = ProjEntry;
   ELSEIF Operation <> 'A' THEN
     SET @RETURN_VALUE = -1, ErrDesc = 'Nieznana operacja'; LEAVE proc;
   END IF;

@@ -604,15 +604,17 @@ namespace DalneZa
                 txtProjCode.ReadOnly = true;
                 dtcStatusId.SelectedValue = intStatus;
                 dtcTradeId.SelectedValue = intTradeId;
-                // A date is applied only when it parses. The pickers stay unchecked either way, so
-                // saving again without checking them sends empty dates.
+                // A date is applied only when it parses. A picker with an applied date is checked,
+                // so saving again keeps the stored date.
                 if (cSQL.IsDate(strDataStart) == true)
                 {
                     dtpProjStart.Value = Convert.ToDateTime(strDataStart);
+                    dtpProjStart.Checked = true;
                 }
                 if (cSQL.IsDate(strDataStop) == true)
                 {
                     dtpProjStop.Value = Convert.ToDateTime(strDataStop);
+                    dtpProjStop.Checked = true;
                 }
                 txtProjectName.Text = strProjName;
                 txtNote.Text = strNote;
@@ -746,9 +748,9 @@ namespace DalneZa
 
         private void txtProjCode_Validated(object sender, EventArgs e)
         {
-            // No lookup happens in Add mode, so typing a new code does not search for it. Empty
-            // text is ignored.
-            if (mstrStatusForm != "Add")
+            // No lookup happens in Add or Edit mode, so typing a new code does not search for it.
+            // Empty text is ignored.
+            if (mstrStatusForm != "Add" && mstrStatusForm != "Edit")
             {
                 string strProjCode = txtProjCode.Text;
                 if (strProjCode.Length > 0)
@@ -854,7 +856,7 @@ namespace DalneZa
             // Key value 13 is Enter. It triggers the same lookup as leaving the field.
             if (e.KeyValue == 13)
             {
-                if (mstrStatusForm != "Add")
+                if (mstrStatusForm != "Add" && mstrStatusForm != "Edit")
                 {
                     string strProjCode = txtProjCode.Text;
                     if (strProjCode.Length > 0)

@@ -71,6 +71,16 @@ public class ProjectTests
 
                 Press(form, "TolBtnEdit");
                 Control<TextBox>(form, "txtProjectName").Text = "Budowa mostu II";
+                Control<ComboBox>(form, "dtcStatusId").SelectedValue = 1;
+                TestApp.Call(form, "btnSaveItem_Click", null, EventArgs.Empty);
+                Assert.Equal("Dane projektu zostały zapisane", Status(main));
+
+                // a project of status 1 takes a new code typed in edit mode
+                Press(form, "TolBtnEdit");
+                code = "B" + code.Substring(1);
+                Control<TextBox>(form, "txtProjCode").Select();
+                Control<TextBox>(form, "txtProjCode").Text = code;
+                Control<TextBox>(form, "txtProjectName").Select();
                 TestApp.Call(form, "btnSaveItem_Click", null, EventArgs.Empty);
                 Assert.Equal("Dane projektu zostały zapisane", Status(main));
 
@@ -88,7 +98,7 @@ public class ProjectTests
         }
         finally { TestApp.ModalHandlers.Clear(); TestApp.Ui(() => form.Close()); }
         Assert.Equal(1, found);
-        // the edit sent unticked date pickers: the start date stays
+        // the edits kept the loaded start date
         Assert.Equal("Budowa mostu II|2026-01-05|1", Convert.ToString(TestApp.Scalar(
             "select concat(max(ProjName), '|', max(ProjStart), '|', count(*)) from jop_apl_opro where ProjCode = '" + code + "'")));
     }
