@@ -1390,6 +1390,8 @@ namespace DalneZa
 
                         FillDataGrid("N",1);
 
+                        FillGridFother();
+
                     }
 
                 }

@@ -122,20 +122,35 @@ public class WorkPlanTests
             Assert.Contains("|7,5|", history[0]);
             Assert.Equal("Bład wprowadzonych danych - dopuszczalne wartości numeryczne", refused);
 
-            string cell = null, total = null;
+            string cell = null, total = null, otherTotal = null;
+            Func<Form, string> monthTotal = f => C<ListView>(f, "lstWorkPlan1").Items.Cast<ListViewItem>().Last().SubItems[2].Text;
             TestApp.ModalHandlers.Add(f =>
             {
-                if (!(f is frmWorkPlanMonth)) return false;
+                if (!(f is frmWorkPlanMonth) || cell != null) return f is frmWorkPlanMonth;
                 var grid = C<DataGridView>(f, "dtgWorkPlan");
                 cell = Convert.ToString(grid[grid.Columns[Today].Index + 1, 0].Value);
-                total = C<ListView>(f, "lstWorkPlan1").Items.Cast<ListViewItem>().Last().SubItems[2].Text;
-                f.Close();
+                total = monthTotal(f);
+                // another employee picked through the search window brings his own month summary
+                f.BeginInvoke((Action)(() =>
+                {
+                    try { TestApp.Call(f, "btnEmplSerch_Click", null, EventArgs.Empty); otherTotal = monthTotal(f); }
+                    finally { f.Close(); }
+                }));
+                return true;
+            });
+            TestApp.ModalHandlers.Add(f =>
+            {
+                if (!(f is frmEmployeeSerch)) return false;
+                C<TextBox>(f, "txtKeySerch").Text = "Systemu";
+                C<ListView>(f, "lstEmplSerch").Items[0].Selected = true;
+                TestApp.Call(f, "btnAkcept_Click", null, EventArgs.Empty);
                 return true;
             });
             TestApp.Ui(() => TestApp.Call(form, "FormWorkTimeMonthOpen"));
             TestApp.ModalHandlers.Clear();
             Assert.Equal("7,5", cell);
             Assert.Equal("7,5", total);
+            Assert.Equal("0,0", otherTotal);
         }
         finally { TestApp.ModalHandlers.Clear(); TestApp.Ui(() => form.Close()); }
     }
