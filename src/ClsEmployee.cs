@@ -68,9 +68,9 @@ namespace DalneZa
                 intSpReturn = (int)sqlComm.Parameters[0].Value;
                 // Outputs are read by position from the end, so @ErrDesc must stay second to last
                 // and @EmpIdNew last; adding a parameter after them shifts these indexes. A NULL
-                // output would make the string cast throw InvalidCastException, which the
-                // SqlException catch does not handle.
-                strErrDesc = (string)sqlComm.Parameters[sqlComm.Parameters.Count - 2].Value;
+                // @ErrDesc gives null; a NULL @EmpIdNew would make its cast throw
+                // InvalidCastException, which the SqlException catch does not handle.
+                strErrDesc = sqlComm.Parameters[sqlComm.Parameters.Count - 2].Value as string;
                 strEmplIdNew = (string)sqlComm.Parameters[sqlComm.Parameters.Count - 1].Value;
 
                 sqlComm = null;
@@ -364,7 +364,7 @@ namespace DalneZa
                 // Outputs are taken by position from the end: @ErrDesc at Count-3, @EmplIdNew at
                 // Count-2, @EmplNumNew at Count-1. Keep these three as the last parameters, in
                 // this order, or the casts read the wrong values.
-                strErrDesc = (string)sqlComm.Parameters[sqlComm.Parameters.Count - 3].Value;
+                strErrDesc = sqlComm.Parameters[sqlComm.Parameters.Count - 3].Value as string;
                 strEmplIdNew = (string)sqlComm.Parameters[sqlComm.Parameters.Count - 2].Value;
                 // The int cast needs the procedure to set @EmplNumNew; a NULL output throws
                 // InvalidCastException, which is not an SqlException.
@@ -436,7 +436,7 @@ namespace DalneZa
 
                 intSpReturn = (int)sqlComm.Parameters[0].Value;
                 // @ErrDesc is the only output, so it is the last parameter (Count-1).
-                strErrDesc = (string)sqlComm.Parameters[sqlComm.Parameters.Count - 1].Value;
+                strErrDesc = sqlComm.Parameters[sqlComm.Parameters.Count - 1].Value as string;
 
                 sqlComm = null;
             }
@@ -488,7 +488,7 @@ namespace DalneZa
                 intSpReturn = (int)sqlComm.Parameters[0].Value;
                 // @ErrDesc must stay at Count-2 and @EmplIdNew at Count-1 for these positional
                 // reads.
-                strErrDesc = (string)sqlComm.Parameters[sqlComm.Parameters.Count - 2].Value;
+                strErrDesc = sqlComm.Parameters[sqlComm.Parameters.Count - 2].Value as string;
                 strEmplIdOut = (string)sqlComm.Parameters[sqlComm.Parameters.Count - 1].Value;
 
                 sqlComm = null;
@@ -814,7 +814,7 @@ namespace DalneZa
 
                 intSpReturn = (int)sqlComm.Parameters[0].Value;
                 // @ErrDesc is the last parameter, so Count-1 addresses it.
-                strErrDesc = (string)sqlComm.Parameters[sqlComm.Parameters.Count - 1].Value;
+                strErrDesc = sqlComm.Parameters[sqlComm.Parameters.Count - 1].Value as string;
 
                 sqlComm = null;
             }
@@ -871,7 +871,7 @@ namespace DalneZa
                 intSpReturn = (int)sqlComm.Parameters[0].Value;
                 // The procedure must set @ErrDesc; a NULL would throw on the string cast outside
                 // the SqlException catch.
-                strErrDesc = (string)sqlComm.Parameters[sqlComm.Parameters.Count - 1].Value;
+                strErrDesc = sqlComm.Parameters[sqlComm.Parameters.Count - 1].Value as string;
 
                 sqlComm = null;
             }

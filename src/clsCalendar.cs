@@ -80,7 +80,7 @@ namespace DalneZa
                 myCommand.ExecuteNonQuery();
                 intGenerate = (int)myCommand.Parameters[0].Value;
                 // Relies on @ErrDesc being the last parameter added.
-                strErrDesc = (string)myCommand.Parameters[myCommand.Parameters.Count - 1].Value;
+                strErrDesc = myCommand.Parameters[myCommand.Parameters.Count - 1].Value as string;
 
                 myCommand = null;
             }
@@ -211,7 +211,7 @@ namespace DalneZa
 
                 myCommand.ExecuteNonQuery();
                 intSave = (int)myCommand.Parameters[0].Value;
-                strErrDesc = (string)myCommand.Parameters[myCommand.Parameters.Count - 1].Value;
+                strErrDesc = myCommand.Parameters[myCommand.Parameters.Count - 1].Value as string;
 
                 myCommand = null;
             }

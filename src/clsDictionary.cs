@@ -204,7 +204,7 @@ namespace DalneZa
                 // after them shifts both reads. A DBNull returned for either makes the string cast
                 // throw InvalidCastException, which the SqlException handler does not catch.
                 strDictKeyDetalNew = (string)cCommand.Parameters[cCommand.Parameters.Count - 1].Value;
-                strErrDesc = (string)cCommand.Parameters[cCommand.Parameters.Count - 2].Value;
+                strErrDesc = cCommand.Parameters[cCommand.Parameters.Count - 2].Value as string;
                 cCommand = null;
             }
             catch (SqlException ex)

@@ -191,7 +191,7 @@ internal class clsProject
 			   intReturn =	(int)cmdDB.Parameters[0].Value;
 			   // A cast from DBNull throws InvalidCastException, which the SqlException handler
 			   // does not catch, so the procedure must always set both outputs.
-			   strErrDesc =	(string)cmdDB.Parameters[(cmdDB.Parameters.Count-2)].Value;
+			   strErrDesc =	cmdDB.Parameters[(cmdDB.Parameters.Count-2)].Value as string;
 			    intProjEntryNew = (int)cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value;
 			   cmdDB = null;
 
@@ -252,7 +252,7 @@ internal class clsProject
 
 
 			   intReturn =	(int)cmdDB.Parameters[0].Value;
-			   strErrDesc =	(string)cmdDB.Parameters[(cmdDB.Parameters.Count-2)].Value;
+			   strErrDesc =	cmdDB.Parameters[(cmdDB.Parameters.Count-2)].Value as string;
 			    intProjEntryOut =	(int)cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value;
 
 			   cmdDB = null;

@@ -124,9 +124,8 @@ internal class clsProjectEmployee
 			   cmdDB.ExecuteNonQuery();
 
 			   intReturn =	(int)cmdDB.Parameters[0].Value;
-			   // The procedure must set ErrDesc; a DBNull cast throws InvalidCastException, which
-			   // is not caught here.
-			   strErrDesc =	(string)cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value;
+			   // A NULL ErrDesc gives null.
+			   strErrDesc =	cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value as string;
 			   cmdDB = null;
 
 		}
@@ -184,7 +183,7 @@ internal class clsProjectEmployee
 			   cmdDB.ExecuteNonQuery();
 
 			   intReturn =	(int)cmdDB.Parameters[0].Value;
-			   strErrDesc =	(string)cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value;
+			   strErrDesc =	cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value as string;
 			   cmdDB = null;
 
 		}
@@ -243,7 +242,7 @@ internal class clsProjectEmployee
 			   cmdDB.ExecuteNonQuery();
 
 			   intReturn =	(int)cmdDB.Parameters[0].Value;
-			   strErrDesc =	(string)cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value;
+			   strErrDesc =	cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value as string;
 			   cmdDB = null;
 
 		}

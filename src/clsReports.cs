@@ -54,7 +54,7 @@ internal class clsReports
 			   cmdDB.ExecuteNonQuery();
 
 			   intReturn =	(int)cmdDB.Parameters[0].Value;
-			   strErrDesc =	(string)cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value;
+			   strErrDesc =	cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value as string;
 			   cmdDB = null;
 
 		}
@@ -111,7 +111,7 @@ internal class clsReports
 			   cmdDB.ExecuteNonQuery();
 
 			   intReturn =	(int)cmdDB.Parameters[0].Value;
-			   strErrDesc =	(string)cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value;
+			   strErrDesc =	cmdDB.Parameters[(cmdDB.Parameters.Count-1)].Value as string;
 			   cmdDB = null;
 
 		}

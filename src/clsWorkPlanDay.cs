@@ -275,7 +275,7 @@ namespace DalneZa
 				strCelValue = (string)cmd.Parameters[cmd.Parameters.Count - 3].Value;
 				strCelBitmap = (string)cmd.Parameters[cmd.Parameters.Count - 2].Value;
 				dblSumCelValue = (double)cmd.Parameters[cmd.Parameters.Count - 1].Value;
-				strErrDesc = (string)cmd.Parameters[cmd.Parameters.Count - 4].Value;
+				strErrDesc = cmd.Parameters[cmd.Parameters.Count - 4].Value as string;
 
 				cmd = null;
 			}
