@@ -568,11 +568,11 @@ namespace DalneZa
             catch (Exception ex)
             {
                 cErr.SaveErrLog(ex.Message + ":" + "clsGenRap" + ":" + "GetRaportParam");
-                oDataReader.Close();
+                if (oDataReader != null) oDataReader.Close();
                 blnResoult = false;
             }
 
-            oDataReader.Close();
+            if (oDataReader != null) oDataReader.Close();
             return blnResoult;
         }
 
