@@ -727,19 +727,19 @@ namespace DalneZa
                 strLoginHost = cSQL.TBoolToStringChar(chkLoginHost.Checked);
                 strLoginHostStr = txtLoginHostStr.Text.Trim();
 
-                if (cSQL.IsNumeric(txtWorkTimePlanDay.Text))
+                if (cSQL.IsIntValue(txtWorkTimePlanDay.Text))
                 {
                     intWorkTimePlanDay = Convert.ToInt32(txtWorkTimePlanDay.Text);
                 }
-                if (cSQL.IsNumeric(txtWorkTimePlanMonth.Text))
+                if (cSQL.IsIntValue(txtWorkTimePlanMonth.Text))
                 {
                     intWorkTimePlanMonth = Convert.ToInt32(txtWorkTimePlanMonth.Text);
                 }
-                if (cSQL.IsNumeric(txtWorkTimeCalcDay.Text))
+                if (cSQL.IsIntValue(txtWorkTimeCalcDay.Text))
                 {
                     intWorkTimeCalcDay = Convert.ToInt32(txtWorkTimeCalcDay.Text);
                 }
-                if (cSQL.IsNumeric(txtExtraHaurOver.Text))
+                if (cSQL.IsIntValue(txtExtraHaurOver.Text))
                 {
                     intWorkTimeExtraDay = Convert.ToInt32(txtExtraHaurOver.Text);
                 }
