@@ -90,7 +90,6 @@ namespace DalneZa
             }
             catch (SqlException err)
             {
-                string strHoliDay = err.Message;
                 myCommand = null;
                 strErrDesc = err.Message;
                 cErr.SaveErrLog(err.Message + ":" + CLASS_NAME + ":ReplaceMasterEmplNum");
@@ -139,7 +138,6 @@ namespace DalneZa
             }
             catch (SqlException err)
             {
-                string strHoliDay = err.Message;
                 myCommand = null;
                 cErr.SaveErrLog(err.Message + ":" + CLASS_NAME + ":ClearData");
             }

@@ -86,7 +86,6 @@ namespace DalneZa
             }
             catch (SqlException err)
             {
-                string strHoliDay = err.Message;
                 myCommand = null;
                 strErrDesc = err.Message;
                 cErr.SaveErrLog(err.Message + ":" + CLASS_NAME + ":GenerateCalendar");
@@ -217,7 +216,6 @@ namespace DalneZa
             }
             catch (SqlException err)
             {
-                string strHoliDay = err.Message;
                 myCommand = null;
                 strErrDesc = err.Message;
                 cErr.SaveErrLog(err.Message + ":" + CLASS_NAME + ":SaveDataDay");
