@@ -1050,8 +1050,7 @@ namespace DalneZa
         /// 
         private void txtKeySerch_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key value 13 is Enter.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 SerchEmplIdOnGrid();
             }

@@ -369,8 +369,8 @@ namespace DalneZa
 
         private void lstEmplSerch_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key value 13 is Enter, which accepts the selected row just as a double-click does.
-            if (e.KeyValue == 13)
+            // Enter accepts the selected row just as a double-click does.
+            if (e.KeyCode == Keys.Enter)
             {
                 AkceptEmployCode();
             }

@@ -853,8 +853,8 @@ namespace DalneZa
 
         private void txtProjCode_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key value 13 is Enter. It triggers the same lookup as leaving the field.
-            if (e.KeyValue == 13)
+            // Enter triggers the same lookup as leaving the field.
+            if (e.KeyCode == Keys.Enter)
             {
                 if (mstrStatusForm != "Add" && mstrStatusForm != "Edit")
                 {

@@ -333,8 +333,8 @@ namespace DalneZa
 
         private void lstProjectSerch_KeyDown(object sender, KeyEventArgs e)
         {
-            // 13 is the Enter key. It accepts the selected row like a double-click.
-            if (e.KeyValue == 13)
+            // Enter accepts the selected row like a double-click.
+            if (e.KeyCode == Keys.Enter)
             {
                 AkceptProjectCode();
             }
