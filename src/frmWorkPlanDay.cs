@@ -1888,7 +1888,7 @@ namespace DalneZa
                 // example, "7" with the box ticked saves 7.5.
                 if (this.cSQL.IsNumeric(this.txtWorkHour.Text))
                 {
-                    dblHours = (double)Convert.ToInt32(this.txtWorkHour.Text);
+                    dblHours = Convert.ToInt32(this.txtWorkHour.Text);
                     if (this.chkHalfHour.Checked)
                     {
                         dblHours += 0.5;
