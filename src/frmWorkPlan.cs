@@ -424,20 +424,20 @@ namespace DalneZa
         {
             if (this.mintEmplNum > 0)
             {
-                frmEmployee ofrmPay = new frmEmployee();
+                frmEmployee ofrmEmployee = new frmEmployee();
                 clsFormParam oParam = new clsFormParam();
 
                 // The window opens only when no window with that name is registered; it is
                 // registered before ShowDialog, and each of these windows is expected to remove
                 // itself on close, as this form does in FormClosed.
-                if (oParam.CheckOpenFormNameObject(ofrmPay.Name))
+                if (oParam.CheckOpenFormNameObject(ofrmEmployee.Name))
                 {
                   
-                    ofrmPay.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
-                    oParam.AddMcolObjectForm(ofrmPay, ofrmPay.Name);
+                    ofrmEmployee.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
+                    oParam.AddMcolObjectForm(ofrmEmployee, ofrmEmployee.Name);
 
-                    ofrmPay.SetStartFormEmpl(this.mintEmplNum);
-                    ofrmPay.ShowDialog();
+                    ofrmEmployee.SetStartFormEmpl(this.mintEmplNum);
+                    ofrmEmployee.ShowDialog();
                 }
                 else
                 {
@@ -456,10 +456,10 @@ namespace DalneZa
         {
             if (this.mintEmplNum > 0)
             {
-                frmEmployeeProject  ofrmPay = new frmEmployeeProject();
+                frmEmployeeProject  ofrmEmployeeProject = new frmEmployeeProject();
                 clsFormParam oParam = new clsFormParam();
 
-                if (oParam.CheckOpenFormNameObject(ofrmPay.Name))
+                if (oParam.CheckOpenFormNameObject(ofrmEmployeeProject.Name))
                 {
                     int intYear=-1;
                     int intMonth=-1;
@@ -467,11 +467,11 @@ namespace DalneZa
                     intYear=System.DateTime.Now.Year;
                     intMonth=System.DateTime.Now.Month;
 
-                    ofrmPay.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
-                    oParam.AddMcolObjectForm(ofrmPay, ofrmPay.Name);
+                    ofrmEmployeeProject.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
+                    oParam.AddMcolObjectForm(ofrmEmployeeProject, ofrmEmployeeProject.Name);
 
-                    ofrmPay.SetStartFormParam(this.mintEmplNum, intYear, intMonth);
-                    ofrmPay.ShowDialog();
+                    ofrmEmployeeProject.SetStartFormParam(this.mintEmplNum, intYear, intMonth);
+                    ofrmEmployeeProject.ShowDialog();
                     // The grid is reloaded after the modal project window closes, because project
                     // assignments change its rows.
                     this.ShowCalendar(); ;
@@ -490,23 +490,23 @@ namespace DalneZa
 
         private void FormWorkTimeMonthOpen()
         {
-            frmWorkPlanMonth ofrmPay = new frmWorkPlanMonth();
+            frmWorkPlanMonth ofrmWorkPlanMonth = new frmWorkPlanMonth();
             clsFormParam oParam = new clsFormParam();
             int intMonth = -1;
             int intEmplNum = -1;
 
-            if (oParam.CheckOpenFormNameObject(ofrmPay.Name))
+            if (oParam.CheckOpenFormNameObject(ofrmWorkPlanMonth.Name))
             {
                 intMonth = System.Convert.ToInt32(this.dtcMonth.SelectedValue);
                 intEmplNum = System.Convert.ToInt32(this.dtcMasterEmplNum.SelectedValue);
 
-                ofrmPay.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
-                ofrmPay.SetFormType(this.mstrFormType);
+                ofrmWorkPlanMonth.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
+                ofrmWorkPlanMonth.SetFormType(this.mstrFormType);
                 // The year passed is mintYear, which follows the combo only after loading has
                 // finished; the month and employee are read directly from the combos.
-                ofrmPay.SetStartFormParam(this.mintYear, intMonth, intEmplNum, clsPulicParam.gintUserSign);
-                oParam.AddMcolObjectForm(ofrmPay, ofrmPay.Name);
-                ofrmPay.ShowDialog();
+                ofrmWorkPlanMonth.SetStartFormParam(this.mintYear, intMonth, intEmplNum, clsPulicParam.gintUserSign);
+                oParam.AddMcolObjectForm(ofrmWorkPlanMonth, ofrmWorkPlanMonth.Name);
+                ofrmWorkPlanMonth.ShowDialog();
             }
             else {
 
@@ -665,12 +665,12 @@ namespace DalneZa
                                   left = this.Left + (this.Width / 3);
                                   top = this.Top + (this.Height / 3);
                                   // wartrosci przekazywane do otwarcia okna 
-                                  frmWorkPlanDay ofrmPay = new frmWorkPlanDay();
-                                 ofrmPay.SetStartFormParam(System.Convert.ToInt32(strTagCalendarDay), intEmplId, strColumnDate, left, top);
-                                  ofrmPay.SetStartFormParamGrid(this.dtgWorkPlan, intColumnIndex, intRowIndex);
-                                  ofrmPay.SetFormType(this.mstrFormType, "W", this.cSQL.TBoolToStringChar(this.chkWorkTimeCalcDay.Checked));
-                                  ofrmPay.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
-                                  ofrmPay.ShowDialog();
+                                  frmWorkPlanDay ofrmWorkPlanDay = new frmWorkPlanDay();
+                                 ofrmWorkPlanDay.SetStartFormParam(System.Convert.ToInt32(strTagCalendarDay), intEmplId, strColumnDate, left, top);
+                                  ofrmWorkPlanDay.SetStartFormParamGrid(this.dtgWorkPlan, intColumnIndex, intRowIndex);
+                                  ofrmWorkPlanDay.SetFormType(this.mstrFormType, "W", this.cSQL.TBoolToStringChar(this.chkWorkTimeCalcDay.Checked));
+                                  ofrmWorkPlanDay.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
+                                  ofrmWorkPlanDay.ShowDialog();
 
                               }
 
@@ -687,12 +687,12 @@ namespace DalneZa
                                       left = this.Left + (this.Width / 3);
                                       top = this.Top + (this.Height / 3);
                                       // wartrosci przekazywane do otwarcia okna 
-                                      frmWorkPlanDay ofrmPay = new frmWorkPlanDay();
-                                      ofrmPay.SetStartFormParam(System.Convert.ToInt32(strTagCalendarDay), intEmplId, strColumnDate, left, top);
-                                      ofrmPay.SetStartFormParamGrid(this.dtgWorkPlan, intColumnIndex, intRowIndex);
-                                      ofrmPay.SetFormType(this.mstrFormType, "W", this.cSQL.TBoolToStringChar(this.chkWorkTimeCalcDay.Checked));
-                                      ofrmPay.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
-                                      ofrmPay.ShowDialog();
+                                      frmWorkPlanDay ofrmWorkPlanDay = new frmWorkPlanDay();
+                                      ofrmWorkPlanDay.SetStartFormParam(System.Convert.ToInt32(strTagCalendarDay), intEmplId, strColumnDate, left, top);
+                                      ofrmWorkPlanDay.SetStartFormParamGrid(this.dtgWorkPlan, intColumnIndex, intRowIndex);
+                                      ofrmWorkPlanDay.SetFormType(this.mstrFormType, "W", this.cSQL.TBoolToStringChar(this.chkWorkTimeCalcDay.Checked));
+                                      ofrmWorkPlanDay.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
+                                      ofrmWorkPlanDay.ShowDialog();
                                   }
                               }
                               else {
@@ -762,15 +762,15 @@ namespace DalneZa
             clsFormParam oParam = new clsFormParam();
 
 
-            frmProject ofrmPay = new frmProject();
+            frmProject ofrmProject = new frmProject();
 
-            if (oParam.CheckOpenFormNameObject(ofrmPay.Name))
+            if (oParam.CheckOpenFormNameObject(ofrmProject.Name))
             {
-                ofrmPay.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
-                oParam.AddMcolObjectForm(ofrmPay, ofrmPay.Name);
+                ofrmProject.SetObjectMainForm(ofrmMain, oMenuStrip, oPanelMenu);
+                oParam.AddMcolObjectForm(ofrmProject, ofrmProject.Name);
          
-                ofrmPay.SetStartFormProject(intProjEntry);
-                ofrmPay.ShowDialog();
+                ofrmProject.SetStartFormProject(intProjEntry);
+                ofrmProject.ShowDialog();
             }
             else
             {
