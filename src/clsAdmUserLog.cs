@@ -56,14 +56,14 @@ namespace DalneZa
             //---------------------------------------------------------
             bool blnRetValue = true;
 
-            SqlConnection cmdSQL = oConect.Connection;
+            SqlConnection sqlConn = oConect.Connection;
             SqlCommand myCommand = new SqlCommand();
             int intReplace = -1;
 
             try
             {
 
-                myCommand.Connection = cmdSQL;
+                myCommand.Connection = sqlConn;
                 myCommand.CommandType = CommandType.StoredProcedure;
                 myCommand.CommandText = "jop_apl_adm_ReplaceMasterEmpl";
                 myCommand.Parameters.Add(new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 4, ParameterDirection.ReturnValue,
@@ -118,14 +118,14 @@ namespace DalneZa
             //---------------------------------------------------------
             bool blnRetValue = true;
 
-            SqlConnection cmdSQL = oConect.Connection;
+            SqlConnection sqlConn = oConect.Connection;
             SqlCommand myCommand = new SqlCommand();
             int intReplace = -1;
 
             try
             {
 
-                myCommand.Connection = cmdSQL;
+                myCommand.Connection = sqlConn;
                 myCommand.CommandType = CommandType.StoredProcedure;
                 myCommand.CommandText = "jop_apl_adm_ClearData";
                 myCommand.Parameters.Add(new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 4, ParameterDirection.ReturnValue,

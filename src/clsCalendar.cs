@@ -56,14 +56,14 @@ namespace DalneZa
             //---------------------------------------------------------
             bool blnRetValue = true;
 
-            SqlConnection cmdSQL = oConect.Connection;
+            SqlConnection sqlConn = oConect.Connection;
             SqlCommand myCommand = new SqlCommand();
             int intGenerate = -1;
 
             try
             {
 
-                myCommand.Connection = cmdSQL;
+                myCommand.Connection = sqlConn;
                 myCommand.CommandType = CommandType.StoredProcedure;
                 myCommand.CommandText = "jop_apl_cale_generate";
                 myCommand.Parameters.Add(new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 4, ParameterDirection.ReturnValue,
@@ -186,14 +186,14 @@ namespace DalneZa
             //---------------------------------------------------------
             bool blnRetValue = true;
 
-            SqlConnection cmdSQL = oConect.Connection;
+            SqlConnection sqlConn = oConect.Connection;
             SqlCommand myCommand = new SqlCommand();
             int intSave = - 1;
 
             try
             {
 
-                myCommand.Connection = cmdSQL;
+                myCommand.Connection = sqlConn;
                 myCommand.CommandType = CommandType.StoredProcedure;
                 myCommand.CommandText = "jop_apl_cale_save_day";
                 myCommand.Parameters.Add(new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 4, ParameterDirection.ReturnValue,
