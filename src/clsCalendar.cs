@@ -150,8 +150,6 @@ namespace DalneZa
                     }
                 }
 
-                myReader.Close();
-
             }
             catch (SqlException err)
             {
