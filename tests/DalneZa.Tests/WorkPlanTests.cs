@@ -126,7 +126,8 @@ public class WorkPlanTests
             Func<Form, string> monthTotal = f => C<ListView>(f, "lstWorkPlan1").Items.Cast<ListViewItem>().Last().SubItems[2].Text;
             TestApp.ModalHandlers.Add(f =>
             {
-                if (!(f is frmWorkPlanMonth) || cell != null) return f is frmWorkPlanMonth;
+                if (!(f is frmWorkPlanMonth)) return false;
+                if (cell != null) return true;
                 var grid = C<DataGridView>(f, "dtgWorkPlan");
                 cell = Convert.ToString(grid[grid.Columns[Today].Index + 1, 0].Value);
                 total = monthTotal(f);
