@@ -1,8 +1,8 @@
 // Stand-in for System.Management (WMI), which Mono does not implement. Only the Win32_BIOS query the
 // program makes is served, from this machine's own data: its firmware data (Linux /sys/class/dmi/id),
 // or on a machine without it (an Arm virtual machine) what it does give: the device tree's model and
-// compatible strings and /etc/machine-id. A value the machine does not give makes GetPropertyValue
-// throw, as a missing WMI property does.
+// compatible strings and /etc/machine-id, else the processor's vendor and model name (/proc/cpuinfo).
+// A value the machine does not give makes GetPropertyValue throw, as a missing WMI property does.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,8 +26,8 @@ namespace System.Management
             yield return new ManagementObject(new Dictionary<string, string[]>
             {
                 { "SerialNumber", new[] { "/sys/class/dmi/id/product_serial", "/etc/machine-id" } },
-                { "Manufacturer", new[] { "/sys/class/dmi/id/bios_vendor", "/proc/device-tree/compatible" } },
-                { "Caption", new[] { "/sys/class/dmi/id/bios_version", "/proc/device-tree/model", "/proc/device-tree/compatible" } }
+                { "Manufacturer", new[] { "/sys/class/dmi/id/bios_vendor", "/proc/device-tree/compatible", "/proc/cpuinfo|vendor_id" } },
+                { "Caption", new[] { "/sys/class/dmi/id/bios_version", "/proc/device-tree/model", "/proc/device-tree/compatible", "/proc/cpuinfo|model name" } }
             });
         }
     }
@@ -41,11 +41,15 @@ namespace System.Management
             this.sourceFiles = sourceFiles;
         }
 
-        /// <summary>The first of the property's files that the machine has; device tree strings are NUL-separated.</summary>
+        /// <summary>The first of the property's files that the machine has, or the named line of it after "|";
+        /// device tree strings are NUL-separated.</summary>
         public object GetPropertyValue(string propertyName)
         {
-            string file = sourceFiles[propertyName].First(File.Exists);
-            return File.ReadAllText(file).Replace('\0', ' ').Trim();
+            string[] source = sourceFiles[propertyName].Select(s => s.Split('|')).First(s => File.Exists(s[0]));
+            string text = File.ReadAllText(source[0]);
+            if (source.Length > 1)
+                text = text.Split('\n').First(line => line.StartsWith(source[1] + "\t") || line.StartsWith(source[1] + " ")).Split(new[] { ':' }, 2)[1];
+            return text.Replace('\0', ' ').Trim();
         }
     }
 }
