@@ -487,7 +487,7 @@ namespace DalneZa
                 for (int i = 0; i < strParamTable.Length; i++)
                 {
 
-                    strParamRap = strParamTable[i].Substring(strParamTable[i].IndexOf(" "), strParamTable[i].Length - strParamTable[i].IndexOf(" ")).Trim().ToLower();
+                    strParamRap = strParamTable[i].Substring(strParamTable[i].IndexOf(" ") + 1).Trim().ToLower();
                     strParamRapValue = lstRaportParam[i];
                     
                     if (strParamRap.IndexOf("nvarchar", 0) == 0)

@@ -886,9 +886,17 @@ namespace DalneZa
             string SMPTSend = ""; //parametr użyty do odnalezienia błędu
 
 
-            // A connection failure here happens outside the try block, so the exception reaches
-            // the caller instead of returning false.
-            using (TcpClient smtp = new TcpClient(strSMPTServer, intSMPTPort))
+            TcpClient smtp;
+            try
+            {
+                smtp = new TcpClient(strSMPTServer, intSMPTPort);
+            }
+            catch (Exception err)
+            {
+                cErr.SaveErrLog(err.Message + ":" + SMPTSend + ":TestConnectToSmtp:clsSendMail");
+                return false;
+            }
+            using (smtp)
             {
                 using (NetworkStream ns = smtp.GetStream())
                 {

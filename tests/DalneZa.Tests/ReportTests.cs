@@ -95,6 +95,8 @@ public class ReportTests
         Assert.Equal(PrevMonth.Year + "|" + Empl + "|Y", TestApp.Scalar("select concat(n.Year, '|', n.EmplNum, '|', min(l.Akcept)) from rpt_o_nag_RapWorkTimeMonth n " +
             "join rpt_o_lin_RapWorkTimeMonth l on l.UserSign = n.UserSign and l.Month = " + PrevMonth.Month));
         Assert.DoesNotContain(stateRows(), r => r[r.Length - 3] == PrevMonth.Month.ToString());
+        // a parameter definition that gives the types alone still runs the procedure
+        TestApp.Scalar("update rpt_o_nag_RapWorkTimeNoAkcept set ProcParam = 'int,int,int'");
         TestApp.Ui(() => Press(state, "tbtnPrintWorkPlanMonth_ItemClicked", "btnWatchPrint"));
         Assert.Equal(Empl + "|0", TestApp.Scalar("select concat(n.EmplNum, '|', count(l.Month)) from rpt_o_nag_RapWorkTimeNoAkcept n " +
             "left join rpt_o_lin_RapWorkTimeNoAkcept l on l.UserSign = n.UserSign and l.Month = " + PrevMonth.Month));

@@ -239,6 +239,8 @@ public class StartTests
         try { Assert.True(mail.SendMail(ref error, ref description), description); }
         finally { listener.Stop(); }
         server.Wait();
+        // a server that no longer listens: the connection test logs it and answers false
+        Assert.False(mail.TestConnectToSmtp("dalneza", "127.0.0.1", mail.SMPTPort, "haslo", "dalneza@firma.pl"));
     }
 
     private static bool SmtpListens()
