@@ -48,7 +48,7 @@ namespace System.Management
             string[] source = sourceFiles[propertyName].Select(s => s.Split('|')).First(s => File.Exists(s[0]));
             string text = File.ReadAllText(source[0]);
             if (source.Length > 1)
-                text = text.Split('\n').First(line => line.StartsWith(source[1] + "\t") || line.StartsWith(source[1] + " ")).Split(new[] { ':' }, 2)[1];
+                text = text.Split('\n').Select(line => line.Split(new[] { ':' }, 2)).First(field => field[0].Trim() == source[1])[1];
             return text.Replace('\0', ' ').Trim();
         }
     }
